@@ -1,0 +1,16 @@
+namespace Fenlera.Lanriro.S5.Toolbox.Models
+{
+    /// <summary>
+    /// Plain holder of record counters. Nothing here relates the three values or limits their
+    /// range.
+    /// </summary>
+    public class RecordInfo
+    {
+        public uint NewRecordNumber { get; set; }
+
+        public uint TotalRecordNumbers { get; set; }
+
+        public uint StartRecordNumber { get; set; }
+
+    }
+}
