@@ -8,7 +8,7 @@ namespace Fenlera.Helium.Types.Schemas
     /// Static lookup tables that map each device enum value to the display label used by the
     /// configuration tools. The class keeps no state; every property builds its table on demand.
     /// </summary>
-    public static class API_JsonDict
+    public static partial class API_JsonDict
     {
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_serial_id,
+                    boron_cartridge_registers.boron_cartridge_serial,
                     new List<string>()
                     {
                         @"Cartridge Serial ID",
@@ -77,7 +77,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_manufacture_timestamp_break_sec,
+                    boron_cartridge_registers.boron_cartridge_manufacture,
                     new List<string>()
                     {
                         @"Cartridge Manufacture Date",
@@ -85,7 +85,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_schema_version_semver,
+                    boron_cartridge_registers.boron_cartridge_na_tag,
                     new List<string>()
                     {
                         @"Schema Version",
@@ -93,7 +93,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_timeout_analysis,
+                    boron_cartridge_registers.boron_cartridge_analyse_timeout,
                     new List<string>()
                     {
                         @"Analysis Timeout",
@@ -109,7 +109,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_assembly_programmed,
+                    boron_cartridge_registers.boron_cartridge_assembly,
                     new List<string>()
                     {
                         @"Programmed Cartridge Assembly",
@@ -133,7 +133,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_timeout_wetting_any_collector_hidden,
+                    boron_cartridge_registers.boron_cartridge_collector_unknown_wet_time,
                     new List<string>()
                     {
                         @"Wetting Timeout | Collector Not Present",
@@ -141,7 +141,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_timeout_wetting_any_collector_visible,
+                    boron_cartridge_registers.boron_cartridge_collector_known_wet_time,
                     new List<string>()
                     {
                         @"Wetting Timeout | Collector Present",
@@ -149,7 +149,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_timeout_wetting_all,
+                    boron_cartridge_registers.boron_cartridge_wet_all_time,
                     new List<string>()
                     {
                         @"Wetting All Timeout",
@@ -157,7 +157,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_ui_version,
+                    boron_cartridge_registers.boron_cartridge_version,
                     new List<string>()
                     {
                         @"Version",
@@ -165,7 +165,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_calibration_repeats,
+                    boron_cartridge_registers.boron_cartridge_repeats,
                     new List<string>()
                     {
                         @"Repeats",
@@ -189,7 +189,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_ui_version_ins,
+                    boron_cartridge_registers.boron_cartridge_uuid,
                     new List<string>()
                     {
                         @"Version",
@@ -197,7 +197,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_linkage_linked_to_readermodule,
+                    boron_cartridge_registers.boron_cartridge_linked,
                     new List<string>()
                     {
                         @"Cartridge Linked",
@@ -205,7 +205,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cv_expiry,
+                    boron_cartridge_registers.boron_cv_expiry_period,
                     new List<string>()
                     {
                         @"FVC Expiry",
@@ -213,7 +213,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cv_warning,
+                    boron_cartridge_registers.boron_cv_warning_period,
                     new List<string>()
                     {
                         @"FVC Warning",
@@ -221,7 +221,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_target_optics,
+                    boron_cartridge_registers.boron_cartridge_target_optics,
                     new List<string>()
                     {
                         @"Target Optics",
@@ -229,7 +229,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_target_algorithm,
+                    boron_cartridge_registers.boron_cartridge_target_algorithm,
                     new List<string>()
                     {
                         @"Target Algorithm",
@@ -237,7 +237,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_fvctoldrift,
+                    boron_cartridge_registers.boron_cv_drift_tolerance,
                     new List<string>()
                     {
                         @"FVC drift tolerance",
@@ -245,7 +245,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_strip_1_item_number,
+                    boron_cartridge_registers.struct_boron_cartridge_s1_item_number,
                     new List<string>()
                     {
                         @"Strip 1 Item Number",
@@ -253,7 +253,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_strip_1_production_id,
+                    boron_cartridge_registers.struct_boron_cartridge_s1_lot_id,
                     new List<string>()
                     {
                         @"Strip 1 Production ID",
@@ -261,7 +261,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_strip_2_item_number,
+                    boron_cartridge_registers.struct_boron_cartridge_s2_item_number,
                     new List<string>()
                     {
                         @"Strip 2 Item Number",
@@ -269,7 +269,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_strip_2_production_id,
+                    boron_cartridge_registers.struct_boron_cartridge_s2_lot_id,
                     new List<string>()
                     {
                         @"Strip 2 Production ID",
@@ -277,7 +277,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_strip_3_item_number,
+                    boron_cartridge_registers.struct_boron_cartridge_s3_item_number,
                     new List<string>()
                     {
                         @"Strip 3 Item Number",
@@ -285,7 +285,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_strip_3_production_id,
+                    boron_cartridge_registers.struct_boron_cartridge_s3_lot_id,
                     new List<string>()
                     {
                         @"Strip 3 Production ID",
@@ -293,7 +293,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Drug ID",
@@ -301,7 +301,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Strip ID",
@@ -309,7 +309,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 0 IDX From",
@@ -317,7 +317,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 0 IDX To",
@@ -325,7 +325,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Site Width",
@@ -333,7 +333,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Site Delta Width",
@@ -341,7 +341,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Time Min.",
@@ -349,7 +349,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Time Max.",
@@ -357,7 +357,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Unadjusted Site Poly Coeff 0",
@@ -365,7 +365,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Unadjusted Site Poly Coeff 1",
@@ -373,7 +373,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Unadjusted Site Poly Coeff 2",
@@ -381,7 +381,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Unadjusted Site Poly Coeff 3",
@@ -389,7 +389,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Unadjusted Site Poly Coeff 4",
@@ -397,7 +397,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_order,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Order",
@@ -405,7 +405,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Cutoff",
@@ -413,7 +413,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Adjusted Site Poly Coeff 0",
@@ -421,7 +421,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Adjusted Site Poly Coeff 1",
@@ -429,7 +429,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Adjusted Site Poly Coeff 2",
@@ -437,7 +437,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Adjusted Site Poly Coeff 3",
@@ -445,7 +445,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Adjusted Site Poly Coeff 4",
@@ -453,7 +453,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv0cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_0_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 0 Site Assessment Algorithm",
@@ -461,7 +461,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Drug ID",
@@ -469,7 +469,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Strip ID",
@@ -477,7 +477,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 1 IDX From",
@@ -485,7 +485,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 1 IDX To",
@@ -493,7 +493,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Site Width",
@@ -501,7 +501,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Site Delta Width",
@@ -509,7 +509,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Time Min.",
@@ -517,7 +517,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Time Max.",
@@ -525,7 +525,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Unadjusted Site Poly Coeff 0",
@@ -533,7 +533,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Unadjusted Site Poly Coeff 1",
@@ -541,7 +541,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Unadjusted Site Poly Coeff 2",
@@ -549,7 +549,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Unadjusted Site Poly Coeff 3",
@@ -557,7 +557,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Unadjusted Site Poly Coeff 4",
@@ -565,7 +565,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_order,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Order",
@@ -573,7 +573,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Cutoff",
@@ -581,7 +581,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Adjusted Site Poly Coeff 0",
@@ -589,7 +589,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Adjusted Site Poly Coeff 1",
@@ -597,7 +597,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Adjusted Site Poly Coeff 2",
@@ -605,7 +605,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Adjusted Site Poly Coeff 3",
@@ -613,7 +613,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Adjusted Site Poly Coeff 4",
@@ -621,7 +621,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv1cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_1_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 1 Site Assessment Algorithm",
@@ -629,7 +629,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Drug ID",
@@ -637,7 +637,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Strip ID",
@@ -645,7 +645,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 2 IDX From",
@@ -653,7 +653,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 2 IDX To",
@@ -661,7 +661,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Site Width",
@@ -669,7 +669,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Site Delta Width",
@@ -677,7 +677,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Time Min.",
@@ -685,7 +685,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Time Max.",
@@ -693,7 +693,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Unadjusted Site Poly Coeff 0",
@@ -701,7 +701,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Unadjusted Site Poly Coeff 1",
@@ -709,7 +709,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Unadjusted Site Poly Coeff 2",
@@ -717,7 +717,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Unadjusted Site Poly Coeff 3",
@@ -725,7 +725,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Unadjusted Site Poly Coeff 4",
@@ -733,7 +733,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_order,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Order",
@@ -741,7 +741,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Cutoff",
@@ -749,7 +749,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Adjusted Site Poly Coeff 0",
@@ -757,7 +757,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Adjusted Site Poly Coeff 1",
@@ -765,7 +765,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Adjusted Site Poly Coeff 2",
@@ -773,7 +773,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Adjusted Site Poly Coeff 3",
@@ -781,7 +781,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Adjusted Site Poly Coeff 4",
@@ -789,7 +789,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv2cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_2_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 2 Site Assessment Algorithm",
@@ -797,7 +797,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Drug ID",
@@ -805,7 +805,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Strip ID",
@@ -813,7 +813,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 3 IDX From",
@@ -821,7 +821,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 3 IDX To",
@@ -829,7 +829,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Site Width",
@@ -837,7 +837,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Site Delta Width",
@@ -845,7 +845,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Time Min.",
@@ -853,7 +853,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Time Max.",
@@ -861,7 +861,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Unadjusted Site Poly Coeff 0",
@@ -869,7 +869,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Unadjusted Site Poly Coeff 1",
@@ -877,7 +877,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Unadjusted Site Poly Coeff 2",
@@ -885,7 +885,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Unadjusted Site Poly Coeff 3",
@@ -893,7 +893,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Unadjusted Site Poly Coeff 4",
@@ -901,7 +901,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_order,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Order",
@@ -909,7 +909,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Cutoff",
@@ -917,7 +917,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Adjusted Site Poly Coeff 0",
@@ -925,7 +925,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Adjusted Site Poly Coeff 1",
@@ -933,7 +933,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Adjusted Site Poly Coeff 2",
@@ -941,7 +941,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Adjusted Site Poly Coeff 3",
@@ -949,7 +949,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Adjusted Site Poly Coeff 4",
@@ -957,7 +957,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv3cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_3_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 3 Site Assessment Algorithm",
@@ -965,7 +965,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Drug ID",
@@ -973,7 +973,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Strip ID",
@@ -981,7 +981,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 4 IDX From",
@@ -989,7 +989,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 4 IDX To",
@@ -997,7 +997,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Site Width",
@@ -1005,7 +1005,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Site Delta Width",
@@ -1013,7 +1013,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Time Min.",
@@ -1021,7 +1021,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Time Max.",
@@ -1029,7 +1029,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Unadjusted Site Poly Coeff 0",
@@ -1037,7 +1037,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Unadjusted Site Poly Coeff 1",
@@ -1045,7 +1045,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Unadjusted Site Poly Coeff 2",
@@ -1053,7 +1053,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Unadjusted Site Poly Coeff 3",
@@ -1061,7 +1061,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Unadjusted Site Poly Coeff 4",
@@ -1069,7 +1069,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_order,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Order",
@@ -1077,7 +1077,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Cutoff",
@@ -1085,7 +1085,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Adjusted Site Poly Coeff 0",
@@ -1093,7 +1093,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Adjusted Site Poly Coeff 1",
@@ -1101,7 +1101,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Adjusted Site Poly Coeff 2",
@@ -1109,7 +1109,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Adjusted Site Poly Coeff 3",
@@ -1117,7 +1117,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Adjusted Site Poly Coeff 4",
@@ -1125,7 +1125,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv4cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_4_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 4 Site Assessment Algorithm",
@@ -1133,7 +1133,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Drug ID",
@@ -1141,7 +1141,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Strip ID",
@@ -1149,7 +1149,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 5 IDX From",
@@ -1157,7 +1157,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 5 IDX To",
@@ -1165,7 +1165,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Site Width",
@@ -1173,7 +1173,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Site Delta Width",
@@ -1181,7 +1181,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Time Min.",
@@ -1189,7 +1189,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Time Max.",
@@ -1197,7 +1197,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Unadjusted Site Poly Coeff 0",
@@ -1205,7 +1205,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Unadjusted Site Poly Coeff 1",
@@ -1213,7 +1213,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Unadjusted Site Poly Coeff 2",
@@ -1221,7 +1221,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Unadjusted Site Poly Coeff 3",
@@ -1229,7 +1229,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Unadjusted Site Poly Coeff 4",
@@ -1237,7 +1237,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_order,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Order",
@@ -1245,7 +1245,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Cutoff",
@@ -1253,7 +1253,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Adjusted Site Poly Coeff 0",
@@ -1261,7 +1261,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Adjusted Site Poly Coeff 1",
@@ -1269,7 +1269,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Adjusted Site Poly Coeff 2",
@@ -1277,7 +1277,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Adjusted Site Poly Coeff 3",
@@ -1285,7 +1285,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Adjusted Site Poly Coeff 4",
@@ -1293,7 +1293,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv5cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_5_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 5 Site Assessment Algorithm",
@@ -1301,7 +1301,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_drug_id,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Drug ID",
@@ -1309,7 +1309,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_strip_id,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Strip ID",
@@ -1317,7 +1317,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_idx_from,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 IDX From",
@@ -1325,7 +1325,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_idx_to,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 IDX To",
@@ -1333,7 +1333,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_site_width,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Site Width",
@@ -1341,7 +1341,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_site_width_delta,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Site Delta Width",
@@ -1349,7 +1349,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_time_min,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Time Min.",
@@ -1357,7 +1357,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_time_max,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Time Max.",
@@ -1365,7 +1365,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Unadjusted Site Poly Coeff 0",
@@ -1373,7 +1373,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Unadjusted Site Poly Coeff 1",
@@ -1381,7 +1381,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Unadjusted Site Poly Coeff 2",
@@ -1389,7 +1389,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Unadjusted Site Poly Coeff 3",
@@ -1397,7 +1397,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Unadjusted Site Poly Coeff 4",
@@ -1405,7 +1405,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_order,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Order",
@@ -1413,7 +1413,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_cutoff,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Cutoff",
@@ -1421,7 +1421,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Adjusted Site Poly Coeff 0",
@@ -1429,7 +1429,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Adjusted Site Poly Coeff 1",
@@ -1437,7 +1437,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Adjusted Site Poly Coeff 2",
@@ -1445,7 +1445,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Adjusted Site Poly Coeff 3",
@@ -1453,7 +1453,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Adjusted Site Poly Coeff 4",
@@ -1461,7 +1461,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv6cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_6_assessment_algorithm,
                     new List<string>()
                     {
                         @"Configuration of Drug Site 6 Site Assessment Algorithm",
@@ -1469,7 +1469,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Drug ID",
@@ -1477,7 +1477,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Strip ID",
@@ -1485,7 +1485,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 7 IDX From",
@@ -1493,7 +1493,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 7 IDX To",
@@ -1501,7 +1501,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Site Width",
@@ -1509,7 +1509,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Site Delta Width",
@@ -1517,7 +1517,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Time Min.",
@@ -1525,7 +1525,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Time Max.",
@@ -1533,7 +1533,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Unadjusted Site Poly Coeff 0",
@@ -1541,7 +1541,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Unadjusted Site Poly Coeff 1",
@@ -1549,7 +1549,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Unadjusted Site Poly Coeff 2",
@@ -1557,7 +1557,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Unadjusted Site Poly Coeff 3",
@@ -1565,7 +1565,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Unadjusted Site Poly Coeff 4",
@@ -1573,7 +1573,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_order,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Order",
@@ -1581,7 +1581,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Cutoff",
@@ -1589,7 +1589,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Adjusted Site Poly Coeff 0",
@@ -1597,7 +1597,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Adjusted Site Poly Coeff 1",
@@ -1605,7 +1605,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Adjusted Site Poly Coeff 2",
@@ -1613,7 +1613,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Adjusted Site Poly Coeff 3",
@@ -1621,7 +1621,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Adjusted Site Poly Coeff 4",
@@ -1629,7 +1629,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv7cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_7_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 7 Site Assessment Algorithm",
@@ -1637,7 +1637,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Drug ID",
@@ -1645,7 +1645,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Strip ID",
@@ -1653,7 +1653,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 8 IDX From",
@@ -1661,7 +1661,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 8 IDX To",
@@ -1669,7 +1669,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Site Width",
@@ -1677,7 +1677,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Site Delta Width",
@@ -1685,7 +1685,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Time Min.",
@@ -1693,7 +1693,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Time Max.",
@@ -1701,7 +1701,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Unadjusted Site Poly Coeff 0",
@@ -1709,7 +1709,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Unadjusted Site Poly Coeff 1",
@@ -1717,7 +1717,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Unadjusted Site Poly Coeff 2",
@@ -1725,7 +1725,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Unadjusted Site Poly Coeff 3",
@@ -1733,7 +1733,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Unadjusted Site Poly Coeff 4",
@@ -1741,7 +1741,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_order,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Order",
@@ -1749,7 +1749,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Cutoff",
@@ -1757,7 +1757,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Adjusted Site Poly Coeff 0",
@@ -1765,7 +1765,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Adjusted Site Poly Coeff 1",
@@ -1773,7 +1773,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Adjusted Site Poly Coeff 2",
@@ -1781,7 +1781,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Adjusted Site Poly Coeff 3",
@@ -1789,7 +1789,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Adjusted Site Poly Coeff 4",
@@ -1797,7 +1797,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv8cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_8_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 8 Site Assessment Algorithm",
@@ -1805,7 +1805,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Drug ID",
@@ -1813,7 +1813,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Strip ID",
@@ -1821,7 +1821,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 9 IDX From",
@@ -1829,7 +1829,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 9 IDX To",
@@ -1837,7 +1837,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Site Width",
@@ -1845,7 +1845,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Site Delta Width",
@@ -1853,7 +1853,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Time Min.",
@@ -1861,7 +1861,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Time Max.",
@@ -1869,7 +1869,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Unadjusted Site Poly Coeff 0",
@@ -1877,7 +1877,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Unadjusted Site Poly Coeff 1",
@@ -1885,7 +1885,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Unadjusted Site Poly Coeff 2",
@@ -1893,7 +1893,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Unadjusted Site Poly Coeff 3",
@@ -1901,7 +1901,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Unadjusted Site Poly Coeff 4",
@@ -1909,7 +1909,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_order,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Order",
@@ -1917,7 +1917,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Cutoff",
@@ -1925,7 +1925,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Adjusted Site Poly Coeff 0",
@@ -1933,7 +1933,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Adjusted Site Poly Coeff 1",
@@ -1941,7 +1941,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Adjusted Site Poly Coeff 2",
@@ -1949,7 +1949,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Adjusted Site Poly Coeff 3",
@@ -1957,7 +1957,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Adjusted Site Poly Coeff 4",
@@ -1965,7 +1965,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv9cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_9_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 9 Site Assessment Algorithm",
@@ -1973,7 +1973,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Drug ID",
@@ -1981,7 +1981,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Strip ID",
@@ -1989,7 +1989,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 10 IDX From",
@@ -1997,7 +1997,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 10 IDX To",
@@ -2005,7 +2005,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Site Width",
@@ -2013,7 +2013,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Site Delta Width",
@@ -2021,7 +2021,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Time Min.",
@@ -2029,7 +2029,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Time Max.",
@@ -2037,7 +2037,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Unadjusted Site Poly Coeff 0",
@@ -2045,7 +2045,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Unadjusted Site Poly Coeff 1",
@@ -2053,7 +2053,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Unadjusted Site Poly Coeff 2",
@@ -2061,7 +2061,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Unadjusted Site Poly Coeff 3",
@@ -2069,7 +2069,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Unadjusted Site Poly Coeff 4",
@@ -2077,7 +2077,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_order,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Order",
@@ -2085,7 +2085,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Cutoff",
@@ -2093,7 +2093,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Adjusted Site Poly Coeff 0",
@@ -2101,7 +2101,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Adjusted Site Poly Coeff 1",
@@ -2109,7 +2109,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Adjusted Site Poly Coeff 2",
@@ -2117,7 +2117,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Adjusted Site Poly Coeff 3",
@@ -2125,7 +2125,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Adjusted Site Poly Coeff 4",
@@ -2133,7 +2133,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv10cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_10_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 10 Site Assessment Algorithm",
@@ -2141,7 +2141,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Drug ID",
@@ -2149,7 +2149,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Strip ID",
@@ -2157,7 +2157,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 11 IDX From",
@@ -2165,7 +2165,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 11 IDX To",
@@ -2173,7 +2173,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Site Width",
@@ -2181,7 +2181,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Site Delta Width",
@@ -2189,7 +2189,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Time Min.",
@@ -2197,7 +2197,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Time Max.",
@@ -2205,7 +2205,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Unadjusted Site Poly Coeff 0",
@@ -2213,7 +2213,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Unadjusted Site Poly Coeff 1",
@@ -2221,7 +2221,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Unadjusted Site Poly Coeff 2",
@@ -2229,7 +2229,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Unadjusted Site Poly Coeff 3",
@@ -2237,7 +2237,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Unadjusted Site Poly Coeff 4",
@@ -2245,7 +2245,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_order,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Order",
@@ -2253,7 +2253,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Cutoff",
@@ -2261,7 +2261,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
                 {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Adjusted Site Poly Coeff 0",
@@ -2269,7 +2269,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Adjusted Site Poly Coeff 1",
@@ -2277,7 +2277,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Adjusted Site Poly Coeff 2",
@@ -2285,7 +2285,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Adjusted Site Poly Coeff 3",
@@ -2293,7 +2293,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Adjusted Site Poly Coeff 4",
@@ -2301,7 +2301,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv11cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_11_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 11 Site Assessment Algorithm",
@@ -2309,7 +2309,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Drug ID",
@@ -2317,7 +2317,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Strip ID",
@@ -2325,7 +2325,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 12 IDX From",
@@ -2333,7 +2333,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 12 IDX To",
@@ -2341,7 +2341,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Site Width",
@@ -2349,7 +2349,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Site Delta Width",
@@ -2357,7 +2357,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Time Min.",
@@ -2365,7 +2365,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Time Max.",
@@ -2373,7 +2373,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Unadjusted Site Poly Coeff 0",
@@ -2381,7 +2381,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Unadjusted Site Poly Coeff 1",
@@ -2389,7 +2389,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Unadjusted Site Poly Coeff 2",
@@ -2397,7 +2397,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Unadjusted Site Poly Coeff 3",
@@ -2405,7 +2405,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Unadjusted Site Poly Coeff 4",
@@ -2413,7 +2413,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_order,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Order",
@@ -2421,7 +2421,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Cutoff",
@@ -2429,7 +2429,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Adjusted Site Poly Coeff 0",
@@ -2437,7 +2437,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Adjusted Site Poly Coeff 1",
@@ -2445,7 +2445,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Adjusted Site Poly Coeff 2",
@@ -2453,7 +2453,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Adjusted Site Poly Coeff 3",
@@ -2461,7 +2461,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Adjusted Site Poly Coeff 4",
@@ -2469,7 +2469,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv12cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_12_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 12 Site Assessment Algorithm",
@@ -2477,7 +2477,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Drug ID",
@@ -2485,7 +2485,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Strip ID",
@@ -2493,7 +2493,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 13 IDX From",
@@ -2501,7 +2501,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 13 IDX To",
@@ -2509,7 +2509,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Site Width",
@@ -2517,7 +2517,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Site Delta Width",
@@ -2525,7 +2525,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Time Min.",
@@ -2533,7 +2533,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Time Max.",
@@ -2541,7 +2541,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Unadjusted Site Poly Coeff 0",
@@ -2549,7 +2549,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Unadjusted Site Poly Coeff 1",
@@ -2557,7 +2557,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Unadjusted Site Poly Coeff 2",
@@ -2565,7 +2565,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Unadjusted Site Poly Coeff 3",
@@ -2573,7 +2573,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Unadjusted Site Poly Coeff 4",
@@ -2581,7 +2581,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_order,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Order",
@@ -2589,7 +2589,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Cutoff",
@@ -2597,7 +2597,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Adjusted Site Poly Coeff 0",
@@ -2605,7 +2605,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Adjusted Site Poly Coeff 1",
@@ -2613,7 +2613,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Adjusted Site Poly Coeff 2",
@@ -2621,7 +2621,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Adjusted Site Poly Coeff 3",
@@ -2629,7 +2629,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Adjusted Site Poly Coeff 4",
@@ -2637,7 +2637,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv13cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_13_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 13 Site Assessment Algorithm",
@@ -2645,7 +2645,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14cdrugid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_drug_id,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Drug ID",
@@ -2653,7 +2653,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14cstripid,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_strip_id,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Strip ID",
@@ -2661,7 +2661,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14cfrom,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_idx_from,
                     new List<string>()
                     {
                         @"Config Drug Site 14 IDX From",
@@ -2669,7 +2669,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14cto,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_idx_to,
                     new List<string>()
                     {
                         @"Config Drug Site 14 IDX To",
@@ -2677,7 +2677,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14cwidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_site_width,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Site Width",
@@ -2685,7 +2685,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14cdeltawidth,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_site_width_delta,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Site Delta Width",
@@ -2693,7 +2693,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ctimemin,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_time_min,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Time Min.",
@@ -2701,7 +2701,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ctimemax,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_time_max,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Time Max.",
@@ -2709,7 +2709,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccoeff0us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_unadjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Unadjusted Site Poly Coeff 0",
@@ -2717,7 +2717,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccoeff1us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_unadjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Unadjusted Site Poly Coeff 1",
@@ -2725,7 +2725,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccoeff2us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_unadjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Unadjusted Site Poly Coeff 2",
@@ -2733,7 +2733,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccoeff3us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_unadjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Unadjusted Site Poly Coeff 3",
@@ -2741,7 +2741,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccoeff4us,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_unadjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Unadjusted Site Poly Coeff 4",
@@ -2749,7 +2749,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14corder,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_order,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Order",
@@ -2757,7 +2757,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccutoff,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_cutoff,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Cutoff",
@@ -2765,7 +2765,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccoeff0ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_adjusted_poly_coeff_0,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Adjusted Site Poly Coeff 0",
@@ -2773,7 +2773,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccoeff1ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_adjusted_poly_coeff_1,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Adjusted Site Poly Coeff 1",
@@ -2781,7 +2781,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccoeff2ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_adjusted_poly_coeff_2,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Adjusted Site Poly Coeff 2",
@@ -2789,7 +2789,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccoeff3ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_adjusted_poly_coeff_3,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Adjusted Site Poly Coeff 3",
@@ -2797,7 +2797,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14ccoeff4ua,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_adjusted_poly_coeff_4,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Adjusted Site Poly Coeff 4",
@@ -2805,7 +2805,7 @@ namespace Fenlera.Helium.Types.Schemas
                     }
                 },
         {
-                    boron_cartridge_registers.boron_cartridge_cfg_cpx_chv14cassessfunction,
+                    boron_cartridge_registers.struct_boron_cartridge_site_14_assessment_algorithm,
                     new List<string>()
                     {
                         @"Config Drug Site 14 Site Assessment Algorithm",

@@ -7,7 +7,7 @@ namespace Fenlera.Helium.Types.Schemas {
     /// collection initialiser calls Add, so listing the same key twice makes that getter throw
     /// ArgumentException on every read, and this only shows up at run time.
     /// </summary>
-    public static class API_JsonDict {
+    public static partial class API_JsonDict {
         /// <summary>
         /// Set member labels are the bare numbers 1 to 10, matching each member's suffix.
         /// </summary>

@@ -11,7 +11,7 @@ namespace Fenlera.Helium.Types.Schemas
     /// From" also repeat. Never map a title back to a register. Always go from the register to the
     /// title.
     /// </summary>
-    public static class API_JsonDict {
+    public static partial class API_JsonDict {
         /// <summary>
         /// Every read of this property builds a brand-new dictionary and brand-new lists. Callers
         /// may change what they get without affecting other callers, but each access allocates
