@@ -56,5 +56,29 @@ namespace Lanriro.Tests
             Assert.Equal("MainSerial", power.Parameters[record_keys_registers.r_key_mapp_s5_serial_number]);
             Assert.Same(KvfsuFunction.Map, KvfsuFunction.Map);
         }
+
+        [Fact]
+        public void KvfsuRecordSplitsIntoKeyValuePairs()
+        {
+            var body = new System.Collections.Generic.List<byte> { 0x02 };
+            void Pair(MicroRegisters key, byte[] value)
+            {
+                body.AddRange(BitConverter.GetBytes((int)key));
+                body.AddRange(BitConverter.GetBytes(value.Length));
+                body.AddRange(value);
+            }
+            Pair(MicroRegisters.r_key_record_type, BitConverter.GetBytes((uint)record_types.record_type_mapp_s5_power_up));
+            Pair(MicroRegisters.r_key_mapp_s5_serial_number, new byte[] { 0x41, 0x42 });
+            Pair(MicroRegisters.r_key_mapp_time_stamp, new byte[0]);
+            body.AddRange(new byte[] { 1, 0, 0 }); // a truncated pair ends the record
+
+            KvfsuFunction.TryParse(body.ToArray(), out var format, out var values, out var type);
+
+            Assert.Equal((record_types)2, format);
+            Assert.Equal(record_types.record_type_mapp_s5_power_up, type);
+            Assert.Equal(3, values.Count);
+            Assert.Equal(new byte[] { 0x41, 0x42 }, values[MicroRegisters.r_key_mapp_s5_serial_number]);
+            Assert.Null(values[MicroRegisters.r_key_mapp_time_stamp]);
+        }
     }
 }
