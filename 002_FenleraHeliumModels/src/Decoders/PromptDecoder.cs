@@ -14,7 +14,7 @@ namespace Fenlera.Helium.Models.Decoders
             uint rKeyMappS5Prompt1,
             uint rKeyMappS5Prompt2,
             uint rKeyMappS5Prompt3,
-            Types.LogRecordSettings recSettings)
+            LogRecordSettings recSettings)
         {
             // Out-of-range indexes give an empty string instead of throwing.
             if (rKeyMappS5Prompt0 > 0 && rKeyMappS5Prompt0 <= recSettings.Prompts.Prompts[0].Items.Length)
@@ -57,7 +57,7 @@ namespace Fenlera.Helium.Models.Decoders
             }
         }
 
-        public static uint Decode(ref DataRow dr, byte[] data, uint idx, Types.LogRecordSettings recSettings)
+        public static uint Decode(ref DataRow dr, byte[] data, uint idx, LogRecordSettings recSettings)
         {
             // Each prompt index is 3 bits in a nibble, so two bytes hold four prompts; unlike the
             // other overload, no bound is checked against the list length.

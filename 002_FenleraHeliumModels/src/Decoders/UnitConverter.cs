@@ -18,7 +18,7 @@ namespace Fenlera.Helium.Models.Decoders
 
             LibAlcohol.Unit toUnit = LibAlcohol.UnitFromSodium[toUnits.Unit];
             LibAlcohol.Unit fromUnit = LibAlcohol.UnitFromSodium[mapp_alcohol_units.MAPP_ALCOHOL_UNITS_UG_L];
-            LibAlcohol.Convert(val, fromUnit, out val, toUnit, ref cfg);
+            LibAlcohol.Convert(val, fromUnit, ref val, toUnit, ref cfg);
 
 
             // Storage and display rounding truncate, so 0.0499 at 2 digits shows as 0.04, while

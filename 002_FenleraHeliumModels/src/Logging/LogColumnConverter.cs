@@ -3,11 +3,6 @@ using System;
 
 namespace Fenlera.Helium.Models.Logging
 {
-    public interface ILogColumnConverter
-    {
-        object Convert(object value);
-    }
-
     /// <summary>
     /// Lets converters return a typed value while callers use the untyped interface.
     /// </summary>

@@ -36,7 +36,7 @@ namespace Fenlera.Helium.Models.Parsers
             var valueLength = 0;
             // The reader fills key, pointer and length in place through ref arguments. It signals
             // the end of the body by returning false.
-            while (KvfsuFunction.GetNextKeyValue(iter, ref key, ref valuePtr, ref valueLength))
+            while (KvfsuFunction.GetNextKeyValue(iter, out key, out valuePtr, out valueLength))
             {
                 byte[] valueBytes = null;
                 var keyEnm = (record_keys_registers)key;
@@ -101,7 +101,7 @@ namespace Fenlera.Helium.Models.Parsers
                 var key = 0;
                 var valuePtr = IntPtr.Zero;
                 var valueLength = 0;
-                while (KvfsuFunction.GetNextKeyValue(iter, ref key, ref valuePtr, ref valueLength))
+                while (KvfsuFunction.GetNextKeyValue(iter, out key, out valuePtr, out valueLength))
                 {
                     byte[] valueBytes = null;
                     var keyEnm = (record_keys_registers)key;
