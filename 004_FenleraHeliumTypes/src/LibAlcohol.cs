@@ -16,6 +16,7 @@ namespace Fenlera.Helium.Types
         {
             Unknown = -1,
             S5 = 0,
+            FENLERA = S5,
             HH3 = 1
         }
 

@@ -1,6 +1,7 @@
  using Fenlera.Helium.Types.Schemas;
  using System;
  using System.Collections.Generic;
+ using System.Linq;
 
 namespace Fenlera.Helium.Types {
         /// <summary>
@@ -314,7 +315,15 @@ namespace Fenlera.Helium.Types {
        /// configuration name held in AppRegisters. Enum.GetName returns null for a value that
        /// MicroRegisters does not define.
        /// </summary>
-       public static String GetRegisterName(MicroRegisters value) { return Enum.GetName(typeof(MicroRegisters), value); }
+       public static String GetRegisterName(MicroRegisters value) { return RegisterNames.TryGetValue(value, out var name) ? name : null; }
+
+       /// <summary>
+       /// Several names share a number (the names 001 and 002 use), and Enum.GetName may return any
+       /// of them, so each number is named by its first declared member, the generated one.
+       /// </summary>
+       private static readonly Dictionary<MicroRegisters, String> RegisterNames = typeof(MicroRegisters)
+           .GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
+           .GroupBy(f => (MicroRegisters)f.GetValue(null)).ToDictionary(g => g.Key, g => g.First().Name);
 
        /// <summary>
        /// This is the fallback used by GetAppRegisterDescription. Any int is accepted, because the
@@ -322,5 +331,15 @@ namespace Fenlera.Helium.Types {
        /// EnumExtensionMethods.GetDisplayName.
        /// </summary>
        public static String GetRegisterDisplayName(int value) { return EnumExtensionMethods.GetDisplayName((MicroRegisters)value); }
+
+       /// <summary>
+       /// Row keys that hold no device register: the record index, the record type (written by
+       /// the KVFSU parser as "__recordtype") and the test date-time.
+       /// </summary>
+       public static class VirtRegisters {
+           public const string __index = "__index";
+           public const string __evttype = "__recordtype";
+           public const string __dttm = "__dttm";
+       }
    }
 }

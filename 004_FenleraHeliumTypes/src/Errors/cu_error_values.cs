@@ -408,5 +408,7 @@ namespace Fenlera.Helium.Types.Errors
 
         [Description("Tried to unsubscribe a specific function from a database subscription but the function is unknown.")]
         cu_db_sub_fn_unknown = 10108,
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        [Description("Unknown register ID.")] Cu_MappError__RegNotFound = cu_cl_register_id,
     }
 }

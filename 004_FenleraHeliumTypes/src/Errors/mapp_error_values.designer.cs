@@ -130,5 +130,7 @@ namespace Fenlera.Helium.Types.Errors
 
 		[Description("Offset is greater than the register size being read.")]
 		mapp_offset_greater_than_size = 14633,
+		// Names the toolbox parts use for these values; an alias takes the value of the member it names.
+		[Description("S5 module is not detected.")] Mapp_Err_Higher_layer = mapp_s5mod_missing,
 	}
 }

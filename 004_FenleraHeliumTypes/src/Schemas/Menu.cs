@@ -21,6 +21,13 @@ namespace Fenlera.Helium.Types.Schemas {
         mapp_acc_mode_WR = 1,
         mapp_acc_mode_R = 2,
         mapp_acc_mode_RR = 3,
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        WRITE = mapp_acc_mode_W,
+        WriteRequest = mapp_acc_mode_W,
+        Write = mapp_acc_mode_WR,
+        READ = mapp_acc_mode_R,
+        Read = mapp_acc_mode_R,
+        ReadResult = mapp_acc_mode_RR,
     }
     
     /// <summary>
@@ -64,6 +71,31 @@ namespace Fenlera.Helium.Types.Schemas {
 
         [global::System.ComponentModel.Description("QA")]
         mapp_acm_qa = 11,
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        // The two ladders (ACMS_*, and AMT < DCOP < DMDS < TUV < FSP < US6) are the six levels 0 to 5; drug
+        // tester levels follow at 12 up so that NONE <= OperatorAndAbove < the levels that see excluded drugs.
+        [global::System.ComponentModel.Description("User")] ACMS_USER = mapp_acm_user,
+        [global::System.ComponentModel.Description("User")] AMT = mapp_acm_user,
+        [global::System.ComponentModel.Description("User Admin")] ACMS_ADMIN = mapp_acm_user_admin,
+        [global::System.ComponentModel.Description("User Admin")] DCOP = mapp_acm_user_admin,
+        [global::System.ComponentModel.Description("Calibrate")] ACMS_CALIB = mapp_acm_calibrate,
+        [global::System.ComponentModel.Description("Calibrate")] DMDS = mapp_acm_calibrate,
+        [global::System.ComponentModel.Description("Technician")] ACMS_ENG = mapp_acm_technician,
+        [global::System.ComponentModel.Description("Technician")] TUV = mapp_acm_technician,
+        [global::System.ComponentModel.Description("Technician")] ACM_TECHNICIAN = mapp_acm_technician,
+        [global::System.ComponentModel.Description("Commission")] ACMS_FACT = mapp_acm_commission,
+        [global::System.ComponentModel.Description("Commission")] FSP = mapp_acm_commission,
+        [global::System.ComponentModel.Description("Commission")] commissioner = mapp_acm_commission,
+        [global::System.ComponentModel.Description("RnD")] ACMS_SERVICE = mapp_acm_rnd,
+        [global::System.ComponentModel.Description("RnD")] US6 = mapp_acm_rnd,
+        [global::System.ComponentModel.Description("RnD")] rd = mapp_acm_rnd,
+        [global::System.ComponentModel.Description("None")] NONE = -1,
+        [global::System.ComponentModel.Description("None")] none = NONE,
+        [global::System.ComponentModel.Description("Operator and Above")] OperatorAndAbove = 12,
+        [global::System.ComponentModel.Description("Administrative or Above")] AdministrativeOrAbove = 13,
+        [global::System.ComponentModel.Description("Administrative Override")] AdministrativeOverride = 14,
+        [global::System.ComponentModel.Description("Vendor Service Machine")] VendorServiceMachine = 15,
+        [global::System.ComponentModel.Description("Admin Restricted")] AdminRestricted = 16,
     }
     
     public enum mapp_alcohol_result_enlargeds {
@@ -146,6 +178,24 @@ namespace Fenlera.Helium.Types.Schemas {
 
         [global::System.ComponentModel.Description("g/100ml 4")]
         mapp_alcohol_unit_legacy_g_100ml_4 = 16,
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        // Names that spell a unit take it; the other names of the base list take the remaining codes in order.
+        [global::System.ComponentModel.Description("PercBac")] percentBAC = mapp_alcohol_unit_legacy_perc_bac,
+        [global::System.ComponentModel.Description("g/100ml")] percentBACDec = mapp_alcohol_unit_legacy_g_100ml,
+        [global::System.ComponentModel.Description("g/l")] gPerL = mapp_alcohol_unit_legacy_g_l,
+        [global::System.ComponentModel.Description("mg/100ml")] mgPer100mL = mapp_alcohol_unit_legacy_mg_100ml,
+        [global::System.ComponentModel.Description("g/210l")] mgPer210L = mapp_alcohol_unit_legacy_g_210l,
+        [global::System.ComponentModel.Description("Promw_w")] mlPerL = mapp_alcohol_unit_legacy_promw_w,
+        [global::System.ComponentModel.Description("Promw_v")] BrAC = mapp_alcohol_unit_legacy_promw_v,
+        [global::System.ComponentModel.Description("mg/mL")] mgAclPer100mL = mapp_alcohol_unit_legacy_mg_ml,
+        [global::System.ComponentModel.Description("ug/l")] mgAclPer210L = mapp_alcohol_unit_legacy_ug_l,
+        [global::System.ComponentModel.Description("ug/100ml")] percentBrACDec = mapp_alcohol_unit_legacy_ug_100ml,
+        [global::System.ComponentModel.Description("mg/l 1")] NaAcl = mapp_alcohol_unit_legacy_mg_l_1,
+        [global::System.ComponentModel.Description("mg/l 2")] gAclPerL = mapp_alcohol_unit_legacy_mg_l_2,
+        [global::System.ComponentModel.Description("g/230l")] ngAclPerL = mapp_alcohol_unit_legacy_g_230l,
+        [global::System.ComponentModel.Description("PercBac 2")] map_alcohol_unit_percent_bac = mapp_alcohol_unit_legacy_perc_bac_2,
+        [global::System.ComponentModel.Description("g/100ml 2")] map_alcohol_unit_sgl_per_l = mapp_alcohol_unit_legacy_g_100ml_2,
+        [global::System.ComponentModel.Description("g/100ml 4")] map_alcohol_unit_gbac = mapp_alcohol_unit_legacy_g_100ml_4,
     }
     
     /// <summary>
@@ -191,6 +241,23 @@ namespace Fenlera.Helium.Types.Schemas {
 
         [global::System.ComponentModel.Description("g/dl")]
         mapp_alcohol_unit_g_dl = 12,
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        // Names that spell a unit take it; the other names of the list take the remaining codes in order.
+        [global::System.ComponentModel.Description("PercBac")] percentBAC = mapp_alcohol_unit_perc_bac,
+        [global::System.ComponentModel.Description("g/100ml")] BACdec = mapp_alcohol_unit_g_100ml,
+        [global::System.ComponentModel.Description("g/l")] gPerL = mapp_alcohol_unit_g_l,
+        [global::System.ComponentModel.Description("mg/100ml")] mgPer100mL = mapp_alcohol_unit_mg_100ml,
+        [global::System.ComponentModel.Description("mg/L")] mgPerL = mapp_alcohol_unit_mg_l,
+        [global::System.ComponentModel.Description("g/210l")] mgPer210L = mapp_alcohol_unit_g_210l,
+        [global::System.ComponentModel.Description("Promw_w")] mlPer100mL = mapp_alcohol_unit_promw_w,
+        [global::System.ComponentModel.Description("Promw_v")] nlPer100mL = mapp_alcohol_unit_promw_v,
+        [global::System.ComponentModel.Description("mg/mL")] nlPerL = mapp_alcohol_unit_mg_ml,
+        [global::System.ComponentModel.Description("ug/l")] nlPer210L = mapp_alcohol_unit_ug_l,
+        [global::System.ComponentModel.Description("ug/100ml")] mlPer210L = mapp_alcohol_unit_ug_100ml,
+        [global::System.ComponentModel.Description("g/230l")] ulPer100ml = mapp_alcohol_unit_g_230l,
+        [global::System.ComponentModel.Description("g/dl")] ngPer210L = mapp_alcohol_unit_g_dl,
+        [global::System.ComponentModel.Description("ug/l")] MAPP_ALCOHOL_UNITS_UG_L = mapp_alcohol_unit_ug_l,
+        [global::System.ComponentModel.Description("mg/L")] Mg_L = mapp_alcohol_unit_mg_l,
     }
     
     /// <summary>
@@ -365,6 +432,10 @@ namespace Fenlera.Helium.Types.Schemas {
 
         [global::System.ComponentModel.Description("Degrees, Minutes, and Seconds")]
         mapp_gps_format_degrees_minutes_seconds = 2,
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        [global::System.ComponentModel.Description("Degrees")] GPS_DEGREES = mapp_gps_format_degrees,
+        [global::System.ComponentModel.Description("Degrees and Minutes")] GPS_DEGREES_MINUTES = mapp_gps_format_degrees_minutes,
+        [global::System.ComponentModel.Description("Degrees, Minutes, and Seconds")] GPS_DEGREES_MIN_SEC = mapp_gps_format_degrees_minutes_seconds,
     }
     
     /// <summary>

@@ -290,7 +290,10 @@ namespace Fenlera.Helium.Types.Schemas
 		[Description("EDDP")] boron_drug_id_eddp = 150,
 		[Description("OXY")] boron_drug_id_oxy = 160,
 		[Description("SARS-CoV-19 IgG")] boron_drug_id_sars_cov_19_igg = 170,
-		[Description("SARS-CoV-19 IgM")] boron_drug_id_sars_cov_19_igm = 171
+		[Description("SARS-CoV-19 IgM")] boron_drug_id_sars_cov_19_igm = 171,
+		// Names the toolbox parts use for these values; an alias takes the value of the member it names.
+		[Description("Unknown")] UNDEFINED = boron_drug_id_unknown,
+		[Description("Device Exclusion")] DEVICE_EXCLUSION = 255,
 	};
 
 	public enum boron_drug_invalids

@@ -425,6 +425,14 @@ namespace Fenlera.Helium.Types.Schemas
                 data.Add(mapp_registers.mm_backlight_pwm_frequency, new List<string> { "LCD PWM frequency", "Configure PWM frequency used in controlling LCD." });
                 data.Add(mapp_registers.mm_en_cal_validation, new List<string> { "Cal Validation", "Enable calibration validation (for Harbourside Constabulary)." });
                 data.Add(mapp_registers.mm_en_operator_code, new List<string> { "Operator Code", "Enable operator code for calibration (for Harbourside Constabulary)." });
+                data.Add(mapp_registers.mapp_rd_app_tx1, new List<string> { "R&D Application TX1", "" });
+                data.Add(mapp_registers.mapp_main_valid, new List<string> { "Main Application Valid", "1 when the main module holds a valid application." });
+                // Sample module registers the main module relays carry the sample module's texts.
+                var asm = API_JsonDict.asm_app_Descriptions;
+                foreach (var r in new[] { asm_app_registers.asm_config_list_index, asm_app_registers.asm_config_list_item_info, asm_app_registers.asm_config_list_len,
+                                          asm_app_registers.asm_pid, asm_app_registers.asm_fwv, asm_app_registers.asm_serial_number, asm_app_registers.asm_hw_rev })
+                    data.Add((mapp_registers)(int)r, asm[r]);
+                data.Add(mapp_registers.ASM_LOADER_VERSION, API_JsonDict.asm_ldr_Descriptions[asm_ldr_registers.asm_ldr_fwv]);
                 // The dictionary holds one entry per Add call above. The caller owns the returned
                 // instance.
                 return data;

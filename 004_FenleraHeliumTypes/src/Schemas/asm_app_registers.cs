@@ -420,5 +420,16 @@ namespace Fenlera.Helium.Types.Schemas {
     asm_as3547_2019_enabled = 1020,
     [Description("ASM Reset Service Life")]
     asm_reset_service_life = 1021,
+    // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+    [Description("Software Mode")] ASM_APP_REG_DWNLD_MODE = asm_mode,
+    [Description("Software Mode")] REG_MODE = asm_mode,
+    [Description("Product ID")] ASM_APP_REG_PRODUCT_ID = asm_pid,
+    [Description("Product ID")] ASM_REGISTER_PRODUCT_ID = asm_pid,
+    [Description("Product ID")] REG_PRODUCT_ID = asm_pid,
+    [Description("Product ID")] pid = asm_pid,
+    [Description("Firmware Version")] ASM_APP_REG_FIRMWARE_VERSION = asm_fwv,
+    [Description("Serial Number")] ASM_APP_REG_SERIAL_NUMBER = asm_serial_number,
+    [Description("Hardware Revision")] ASM_APP_REG_HARDWARE_VERSION = asm_hw_rev,
+    [Description("Hardware Revision")] ASM_REGISTER_ASIC_HW_VERSION = asm_hw_rev,
     }
 }

@@ -35,5 +35,18 @@ namespace Fenlera.Helium.Types.Schemas {
     [Description("Build Number")]
     // Build Number (BOOTLDR)
     asm_ldr_build_num = 947,
+    // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+    ASM_LDR_REG_ENCODING = asm_ldr_encoding,
+    LOADER_READ_ENCODING = asm_ldr_encoding,
+    ASM_REG_UNUSED9 = asm_ldr_encoding,
+    [Description("LDR Address")] ASM_LDR_REG_DATA_ADDR = asm_ldr_address,
+    [Description("LDR Address")] LOADER_START_ADDR = asm_ldr_address,
+    [Description("LDR Length")] ASM_LDR_REG_BLOCK_SIZ = asm_ldr_length,
+    [Description("LDR Length")] LOADER_READ_CHUNK_SIZE_8 = asm_ldr_length,
+    [Description("LDR Erase Command")] ASM_LDR_REG_DATA = asm_ldr_erase,
+    [Description("LDR Write")] ASM_LDR_REG_DATA_WR = asm_ldr_write,
+    [Description("LDR Write")] ASM_LDR_REG_DATA_RD = asm_ldr_read,
+    [Description("LDR Write")] LOADER_READ_LOAD_CHUNK = asm_ldr_read,
+    [Description("LDR Firmware Version")] ASM_LDR_REG_FIRMWARE_VERSION = asm_ldr_fwv,
   }
 }

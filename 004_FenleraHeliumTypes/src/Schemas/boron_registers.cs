@@ -604,5 +604,18 @@ namespace Fenlera.Helium.Types.Schemas
         /// </summary>
         [Description("FVC Cartridge Set 1 Cartridge UUID's")]                            struct_boron_fvc_conf_set_1_uuid                     =   0x126d1,
         [Description("FVC Cartridge Set 1 FVC Set Intensities")]                         struct_boron_fvc_conf_set_1_site_intensities         =   0x126d2,
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        [Description("Log Raw Pixels")] log_pixels = boron_sd_log_pixels,
+        [Description("Log Demodulated Pixels")] log_demodulated = boron_sd_log_demodulated,
+        [Description("Log Compensated Pixels")] log_compensated = boron_sd_log_compensated,
+        [Description("Log Normalised Pixels")] log_normalised = boron_sd_log_normalised,
+        [Description("Log Site Data")] log_site = boron_sd_log_site,
+        [Description("Log Result Data")] log_result = boron_sd_log_result,
+        [Description("Log Site Scan Data")] log_scan = boron_sd_log_scan,
+        [Description("Test Mode")] test_mode = boron_test_mode,
+        [Description("Sensor Array Configuration Capture Period")] log_capture_period = struct_boron_sensor_array_conf_period,
+        [Description("Sensor Array Configuration Red Enabled")] log_led_red = struct_boron_sensor_array_conf_red,
+        [Description("Sensor Array Configuration Green Enabled")] log_led_green = struct_boron_sensor_array_conf_green,
+        [Description("Sensor Array Configuration Blue Enabled")] log_led_blue = struct_boron_sensor_array_conf_blue,
     }
 }

@@ -266,5 +266,29 @@ namespace Fenlera.Helium.Types.Schemas
         /// </summary>
         [Description("Service Expiry Period")]
         cu_cv_custom_expiry_period, ///< Defines custom Fixed Value Check (FVC) expiry period.
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        [Description("Software Target ID")] sw_target_id = cu_sw_target_id,
+        [Description("Serial ID")] sn_string = cu_serial_id,
+        [Description("Assembly ID")] al_string = cu_assembly_id,
+        [Description("Product ID")] pid = cu_pid,
+        [Description("Module Command")] cu_control = cu_cmd,
+        [Description("Application Type")] cu_loader = cu_sw_mode,
+        [Description("UTC Time")] tz = cu_rtc_timezone,
+        [Description("Application Index")] config_app_idx = cu_app_index,
+        [Description("Application Index")] cu_application_list_selector = cu_app_index,
+        [Description("Application Semantic Version Tag")] cu_application_list_version = cu_app_sw_tag,
+        [Description("Application Version String")] cu_application_list_label = cu_app_sw_version,
+        [Description("Application Integrity")] cu_application_list_integrity = cu_app_integrity,
+        [Description("Application Configuration ID")] config_id = cu_app_sw_config_id,
+        [Description("Semantic Version Tag")] cu_package_product_version = cu_ver_sw_tag,
+        [Description("Version String")] cu_package_product_string = cu_ver_sw_version,
+        [Description("Update Address")] cu_update_address = cu_update_addr,
+        [Description("Update Operation")] cu_update_op_write_prepare = cu_update_op,
+        [Description("Update Write Data")] cu_update_data = cu_update_write,
+        [Description("Register Attribute ID")] CU_CHUNKED_REG_DATA_REQUEST = cu_reg_attrib_id,
+        [Description("Register Title")] CU_CHUNKED_REG_FIELD_NAME_RESPONSE = cu_reg_attrib_title,
+        [Description("Register Size")] CU_CHUNKED_REG_LENGTH_RESPONSE = cu_reg_attrib_size,
+        [Description("Register Chunk Value")] CU_CHUNKED_REG_DATA_RESPONSE = cu_reg_attrib_chunk_value,
+        [Description("Register Chunk Size")] CU_CHUNKED_REG_CHUNKLENGTH_RESPONSE = cu_reg_attrib_chunk_size,
     }
 }

@@ -24,5 +24,14 @@ namespace Fenlera.Helium.Types.Schemas
         /// </summary>
         [Description("No Application")]
         cu_app_integrity_no_app, ///< No valid application could be loaded.
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        [Description("Unknown")] CU_APP_INTEGRITY_UNKNOWN = cu_app_integrity_unknown,
+        [Description("Corrupt")] CU_APP_INTEGRITY_INVALID = cu_app_integrity_invalid,
+        [Description("Valid")] CU_APP_INTEGRITY_VALID = cu_app_integrity_valid,
+        [Description("Valid")] ok = cu_app_integrity_valid,
+        [Description("Unknown")] noIntegrityParameterExists = cu_app_integrity_unknown,
+        [Description("Corrupt")] unsigned = cu_app_integrity_invalid,
+        [Description("Unverified")] whiteListed = cu_app_integrity_unverified,
+        [Description("No Application")] noApplication = cu_app_integrity_no_app,
     }
 }

@@ -23,5 +23,7 @@ namespace Fenlera.Helium.Types.Schemas
         cu_state_shutdown, ///< Shutting down.
         [Description("Error")]
         cu_state_error, ///< Error.
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        [Description("Idle")] idle = cu_state_idle,
     }
 }

@@ -192,7 +192,84 @@ namespace Fenlera.Helium.Types.Schemas
 			/// default int underlying type.
 			/// </summary>
 			[Description ("Authorisation USB")]
-			product_id_auth_usb = 32768
+			product_id_auth_usb = 32768,
+			// Names the toolbox parts use for these values; an alias takes the value of the member it names.
+			// USB product ids equal the main module's product id; each name takes a product of the family its
+			// reflection or QA form serves (order within a family is a guess). he* list the main and sample modules.
+			[Description("Series 5 Main Module (Lithium Ion)")] PRODUCT_ID_FENLERA = product_id_s5ml,
+			[Description("Series 5 Main Module (Alkaline)")] PRODUCT_ID_FENLERAQ5 = product_id_s5ma,
+			[Description("Series 5 Main Module (Lithium Ion | Bluetooth)")] PRODUCT_ID_SD5U = product_id_s5mlb,
+			[Description("Series 5 Main Module (Lithium Ion | GPS) Northwind Agency")] PRODUCT_ID_NSW_PF = product_id_s5mlg_renroza,
+			[Description("HH3")] PRODUCT_ID_HH3000 = product_id_hh3,
+			[Description("HH3 (Bluetooth)")] PRODUCT_ID_HH3001 = product_id_hh3b,
+			[Description("HH3 (Bluetooth | GPS)")] PRODUCT_ID_HH3002 = product_id_hh3bg,
+			[Description("Druglizer LE5 Main Module (Lithium Ion)")] PRODUCT_ID_THUNDERSLIM = product_id_rnml,
+			[Description("Druglizer LE5 Main Module (Lithium Ion | Bluetooth)")] PRODUCT_ID_THUNDERFOAM = product_id_rnmlb,
+			[Description("Druglizer LE5 Main Module (Lithium Ion | Bluetooth | GPS)")] PRODUCT_ID_THUNDERFU60 = product_id_rnmlbg,
+			[Description("Druglizer LE5 Main Module (Lithium Ion | GPS)")] PRODUCT_ID_THUNDERCAT = product_id_rnmlg,
+			[Description("HH4")] PRODUCT_ID_HH4 = product_id_hh4,
+			[Description("HH4 (Bluetooth)")] PRODUCT_ID_HH4_1 = product_id_hh4b,
+			[Description("HH4 (Bluetooth | GPS)")] PRODUCT_ID_HH4_2 = product_id_hh4bg,
+			[Description("HH4 (GPS)")] PRODUCT_ID_HH4_3 = product_id_hh4g,
+			[Description("Series 5 Main Module (Lithium Ion)")] PRODUCT_ID_LEONARDOII_P1 = product_id_s5ml,
+			[Description("Series 5 Main Module (Lithium Ion | Bluetooth)")] PRODUCT_ID_LEONARDOII_B1 = product_id_s5mlb,
+			[Description("Series 5 Main Module (Lithium Ion | Bluetooth | GPS)")] PRODUCT_ID_LEONARDOII_P1_SAMPLE = product_id_s5mlbg,
+			[Description("Series 5 Main Module (Lithium Ion | GPS)")] PRODUCT_ID_LEONARDOII_COMBINED = product_id_s5mlg,
+			[Description("Series 5 Main Module (Lithium Ion | GPS) Northwind Agency")] PRODUCT_ID_LEONARDOII_B1_SAMPLE = product_id_s5mlg_renroza,
+			[Description("Series 5 Main Module (Alkaline)")] PRODUCT_ID_ALKINE_P1 = product_id_s5ma,
+			[Description("Series 5 Main Module (Alkaline | Bluetooth)")] PRODUCT_ID_ALKINE_B1 = product_id_s5mab,
+			[Description("Series 5 Main Module (Alkaline | Bluetooth | GPS)")] PRODUCT_ID_ALKINE_P1_SAMPLE = product_id_s5mabg,
+			[Description("HH3")] PRODUCT_ID_HH3_P1 = product_id_hh3,
+			[Description("HH3 (Bluetooth)")] PRODUCT_ID_HH3_B1 = product_id_hh3b,
+			[Description("HH3 (Bluetooth | GPS)")] PRODUCT_ID_HH3_P1_SAMPLE = product_id_hh3bg,
+			[Description("HH3 (GPS)")] PRODUCT_ID_HH3_COMBINED = product_id_hh3g,
+			[Description("HH4")] PRODUCT_ID_HUMMINGBIRD_P1 = product_id_hh4,
+			[Description("HH4 (Bluetooth)")] PRODUCT_ID_HUMMINGBIRD_B1 = product_id_hh4b,
+			[Description("HH4 (Bluetooth | GPS)")] PRODUCT_ID_HUMMINGBIRD_P1_SAMPLE = product_id_hh4bg,
+			[Description("HH4 (GPS)")] PRODUCT_ID_HUMMINGBIRD_COMBINED = product_id_hh4g,
+			[Description("Druglizer LE5 Main Module (Lithium Ion)")] PRODUCT_ID_DRUGLIZER_LEONARDO_P1 = product_id_rnml,
+			[Description("Druglizer LE5 Main Module (Lithium Ion | Bluetooth)")] PRODUCT_ID_DRUGLIZER_LEONARDO_B1 = product_id_rnmlb,
+			[Description("Druglizer LE5 Main Module (Lithium Ion | Bluetooth | GPS)")] PRODUCT_ID_DRUGLIZER_LEONARDO_P1_SAMPLE = product_id_rnmlbg,
+			[Description("Druglizer LE5 Main Module (Lithium Ion | GPS)")] PRODUCT_ID_DRUGLIZER_LEONARDO_COMBINED = product_id_rnmlg,
+			[Description("Alcohol Sample Module")] PRODUCT_ID_ASM_II = product_id_asm,
+			[Description("Series 5 Alcohol Sample Module 2")] PRODUCT_ID_ASM_II_16 = product_id_ge,
+			[Description("Lateral Flow Module")] PRODUCT_ID_LBDII = product_id_sb,
+			[Description("Lateral Flow Module")] DRUGLIZER = product_id_sb,
+			[Description("Alcohol Sample Module")] SAMPLE_LIZER_ETHYL = product_id_asm,
+			[Description("Series 5 Main Module (Lithium Ion)")] S5BAS = product_id_s5ml,
+			[System.Obsolete] [Description("Series 5 Main Module (Lithium Ion | Bluetooth | GPS)")] PRODUCT_ID_FENLERA_4 = product_id_s5mlbg,
+			[System.Obsolete] [Description("Series 5 Main Module (Alkaline | Bluetooth)")] PRODUCT_ID_FENLERAQ5_4 = product_id_s5mab,
+			[Description("Series 5 Main Module (Lithium Ion)")] he70 = product_id_s5ml,
+			[Description("Series 5 Main Module (Alkaline)")] he79 = product_id_s5ma,
+			[Description("Series 5 Main Module (Lithium Ion | Bluetooth)")] he82 = product_id_s5mlb,
+			[Description("Series 5 Main Module (Lithium Ion | Bluetooth | GPS)")] he92 = product_id_s5mlbg,
+			[Description("Series 5 Main Module (Alkaline | Bluetooth)")] he28 = product_id_s5mab,
+			[Description("Series 5 Main Module (Alkaline | Bluetooth | GPS)")] he30 = product_id_s5mabg,
+			[Description("Series 5 Main Module (Lithium Ion | GPS)")] he33 = product_id_s5mlg,
+			[Description("HH3")] he36 = product_id_hh3,
+			[Description("HH3 (Bluetooth)")] he38 = product_id_hh3b,
+			[Description("HH3 (Bluetooth | GPS)")] he2000 = product_id_hh3bg,
+			[Description("HH3 (GPS)")] he3000 = product_id_hh3g,
+			[Description("Series 5 Main Module (Lithium Ion | GPS) Northwind Agency")] he4000 = product_id_s5mlg_renroza,
+			[Description("Druglizer LE5 Main Module (Lithium Ion)")] he2000_7000 = product_id_rnml,
+			[Description("Druglizer LE5 Main Module (Lithium Ion | Bluetooth)")] he2000_7000g = product_id_rnmlb,
+			[Description("Alcohol Sample Module")] he52 = product_id_asm,
+			[Description("DRM")] he62 = product_id_drm,
+			[Description("Series 5 Alcohol Sample Module 2")] he54 = product_id_ge,
+			[Description("Centurion Passive Alcohol Sample Module")] he64 = product_id_ga,
+			[Description("Centurion Active Alcohol Sample Module")] he7000 = product_id_sm,
+			[Description("Lateral Flow Module")] he7000_ltl = product_id_sb,
+			he7000g = 0x0F00,
+			he7000g_ltl = 0x0F01,
+			SAMPLE_LIZER_LITE = 0x0F02,
+			SAMPLE_LIZER_URIN = 0x0F03,
+			Octone = 0x0F04,
+			S5LDR = 0x0F05,
+			[System.Obsolete] product_ids_THUNDER_CAT6 = 0x0F10,
+			[System.Obsolete] product_ids_THUNDER_CAT7 = 0x0F11,
+			[System.Obsolete] product_ids_THUNDER_CAT8 = 0x0F12,
+			[System.Obsolete] product_ids_UNI32 = 0x0F13,
+			[System.Obsolete] product_ids_THUNDERX = 0x0F14,
 	}
 	#endregion
 	#region publish_targets
@@ -796,7 +873,10 @@ namespace Fenlera.Helium.Types.Schemas
         struct_radon_metafield_16_log_test = 0x00020137,
 
         [Description ("Metafield #16 Metafield Print")]
-        struct_radon_metafield_16_print = 0x00020138
+        struct_radon_metafield_16_print = 0x00020138,
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        [Description("Sample Module Disown")] radon_sm_hw_address = radon_s5mod_disown,
+        [Description("Drug Display")] rn_result_display = radon_display_type_screen,
     }
     #endregion
     #endregion

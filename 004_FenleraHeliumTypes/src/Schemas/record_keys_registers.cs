@@ -1258,7 +1258,49 @@ namespace Fenlera.Helium.Types.Schemas
     /// 0x16706.
     /// </summary>
     [Description("Guided Mode Questions Collector Blue")]
-    struct_r_key_mapp_rn_guided_mode_questions_collector_blue
+    struct_r_key_mapp_rn_guided_mode_questions_collector_blue,
 
+    // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+    // Each takes the S5 key whose column or decoder parameter it feeds in 002 KvfsuRecordParser.
+    [Description("Record type key")] LOG_RECORD_TYPE = r_key_record_type,
+    [Description("Time stamp key")] LOG_TIMESTAMP = r_key_mapp_time_stamp,
+    [Description("ASM System Temperature")] LOG_BOARD_TEMP = r_key_mapp_s5_sys_temp,
+    [Description("ASM FC Temperature")] LOG_GUN_TEMP = r_key_mapp_s5_fc_temp,
+    [Description("MAPP S5 Serial Number")] LOG_SERIAL = r_key_mapp_s5_serial_number,
+    [Description("ASM Serial Number")] LOG_SENSOR_SERIAL = r_key_asm_serial_number,
+    [Description("MAPP Version String")] LOG_FIRMWARE_VERSION = r_key_mapp_sw_version_string,
+    [Description("ASM Version String")] LOG_SENSOR_VERSION = r_key_asm_sw_version_string,
+    [Description("Menu access type key")] LOG_MENU_ACCESS = r_key_mapp_s5_menu_access,
+    [Description("Auth access group key")] LOG_ACM = r_key_mapp_auth_access_group,
+    [Description("RTC new time key")] LOG_TIME_SOURCE_CHANGE_TIME = r_key_mapp_rtc_new_time,
+    [Description("RTC time source key")] LOG_TIME_SOURCE = r_key_mapp_rtc_time_source,
+    [Description("Test count key")] LOG_TEST_COUNT = r_key_mapp_s5_test_count,
+    [Description("Breath test result key")] ALCOHOL_TRUE_QUANTITATIVE = r_key_mapp_s5_breath_test_result,
+    [Description("Raw breath test result key")] ALCOHOL_ADJUSTED_QUANTITATIVE = r_key_mapp_s5_breath_test_raw_result,
+    [Description("Breath test blow override key")] SENSOR_HUMIDITY_CORRECTION_FACTOR = r_key_mapp_s5_breath_test_blow_override,
+    [Description("Passive breath test result key")] ALCOHOL_QUALITATIVE = r_key_mapp_s5_breath_test_passive_result,
+    [Description("Partition Ratio")] LOG_AU = r_key_mapp_s5_partition_ratio,
+    [Description("Prompt 0 key")] LOG_TEST_SUCCESS_COUNT = r_key_mapp_s5_prompt0,
+    [Description("Prompt 1 key")] LOG_TEST_PASS_COUNT = r_key_mapp_s5_prompt1,
+    [Description("Prompt 2 key")] LOG_TEST_FAIL_COUNT = r_key_mapp_s5_prompt2,
+    [Description("Prompt 3 key")] LOG_TEST_FAILOVERCAL_COUNT = r_key_mapp_s5_prompt3,
+    [Description("Code 0 key")] LOG_TIMEOUT_LIMIT_RPM = r_key_mapp_s5_code0,
+    [Description("Code 1 key")] LOG_OVER_CAL_LIMIT_PPM = r_key_mapp_s5_code1,
+    [Description("Code 2 key")] LOG_OVER_CAL_LIMIT_PERCENT = r_key_mapp_s5_code2,
+    [Description("GPS latitude key")] LOG_ACCEL_TEMP = r_key_mapp_gps_latitude,
+    [Description("GPS longitude key")] LOG_BODY_TEMP = r_key_mapp_gps_longitude,
+    [Description("GPS location unknown status key")] LOG_OPERATOR_NUMBER = r_key_mapp_gps_location_unknown,
+    [Description("Cal gas concentration key")] CALIBRATION_DEVIATION = r_key_mapp_s5_cal_gas,
+    [Description("Cal old result key")] CALIBRATION_SLOPE = r_key_mapp_s5_cal_old_result,
+    [Description("Cal gain key")] CALIBRATION_INTERCEPT = r_key_mapp_s5_cal_gain_value,
+    [Description("Operator code key")] CALIBRATION_ACTUAL_CAL_GROUP = r_key_mapp_s5_cal_operator_code,
+    [Description("Num calibration tests key")] CALIBRATION_TTT_RESULT = r_key_mapp_s5_cal_num_tests,
+    [Description("Calibration tests key")] CALIBRATION_TGT_TEMP = r_key_mapp_s5_cal_test1,
+    [Description("Operator Name")] LOG_CLERK_NAME = r_key_mapp_s5_operator_name,
+    [Description("Calibration tests key")] PREV_SENSORGAIN = r_key_mapp_s5_ga_prev_gain,
+    [Description("Calibration tests key")] CURRENT_SENSORGAIN = r_key_mapp_s5_ga_new_gain,
+    LOG_DEVICE_TYPE = 0x16900,
+    LOG_BUILD_DATE = 0x16901,
+    LOG_BUILD_TAG = 0x16902,
   }
 }

@@ -25,5 +25,11 @@ namespace Fenlera.Helium.Types.Schemas
         /*! To nearest */
         [Description("To Nearest")]
         rounding_nearest                    = 0x04,
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        // By what the unit converter does with them: the first two truncate, STATIC_TABLE rounds to nearest.
+        [Description("Down")] ROUND_AT_STORAGE = rounding_down,
+        [Description("Towards Zero")] ROUND_AT_DISPLAY = rounding_towards_zero,
+        [Description("To Nearest")] ROUND_AT_STATIC_TABLE = rounding_nearest,
+        [Description("Down")] DEC_1_POINT = rounding_down,
     }
 }

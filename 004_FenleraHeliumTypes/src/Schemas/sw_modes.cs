@@ -12,6 +12,10 @@ namespace Fenlera.Helium.Types.Schemas
         [Description("Bootloader")]
         sw_mode_ldr = 0x00,
         [Description("Application")]
-        sw_mode_app = 0x01
+        sw_mode_app = 0x01,
+        // Names the toolbox parts use for these values; an alias takes the value of the member it names.
+        [Description("Bootloader")] BOOT = sw_mode_ldr,
+        [Description("Application")] APPLICATION = sw_mode_app,
+        [Description("Diagnostic")] diagnostic = 0x02,
     }
 }
