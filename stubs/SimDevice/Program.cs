@@ -3,6 +3,7 @@
 // Reflection/*.cs, Firmware/**.cs and 002 Parsers/*.cs.
 //
 // Usage:  LANRIRO_COM_DIR=/tmp/com mono SimDevice.exe COMn datafile [usb-pid-hex [serial]]
+//   datafile: fenlera.txt (Fenlera; with pid 0208, 0101 or 0701 also RenroZa, Hh3, Hh4) or rn.txt (Rn)
 //
 // Holds the master side of a pseudo-terminal; while plugged in, $LANRIRO_COM_DIR/COMn is a
 // symlink to the slave and COMn.pnp holds USB\VID_209F&PID_<pid>\SIM<serial>. Answers one request
@@ -69,12 +70,32 @@ namespace SimDevice
         private uint _noSampleLo = 1, _noSampleHi, _recStart, _marker, _mode = 1;
         private DateTime _cuBusyUntil;
 
-        public uint UsbPid = 1;
+        private uint _usbPid = 1;
+        private uint[] _pidRegs = new uint[0];
+
+        /// <summary>USB product id; the registers bound by "@usbpid pid reg..." read the same number.</summary>
+        public uint UsbPid
+        {
+            get => _usbPid;
+            set
+            {
+                _usbPid = value;
+                foreach (var id in _pidRegs) _regs[id] = U32(value);
+            }
+        }
+
         public string Serial;
         /// <summary>Set by a write to a mode register: drop off the bus and come back.</summary>
         public bool Replug;
 
         public Device(string dataFile)
+        {
+            Load(dataFile);
+            _marker = _recStart;
+        }
+
+        /// <summary>Reads one data file; "@include file" reads another (relative to this one) in its place.</summary>
+        private void Load(string dataFile)
         {
             var n = 0;
             foreach (var line in File.ReadAllLines(dataFile))
@@ -88,14 +109,14 @@ namespace SimDevice
                 }
                 try
                 {
-                    if (t.Count > 0) Parse(t.ToArray());
+                    if (t.Count == 2 && t[0] == "@include") Load(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(dataFile)), t[1]));
+                    else if (t.Count > 0) Parse(t.ToArray());
                 }
                 catch (Exception e)
                 {
                     throw new InvalidDataException($"{dataFile}:{n}: {e.Message}", e);
                 }
             }
-            _marker = _recStart;
         }
 
         private void Parse(string[] a)
@@ -103,7 +124,10 @@ namespace SimDevice
             var ids = a[0].StartsWith("@") && a[0] != "@usbpid" && a[0] != "@serial" ? a.Skip(1).Select(N).ToArray() : null;
             switch (a[0])
             {
-                case "@usbpid": UsbPid = Convert.ToUInt32(a[1], 16); break;
+                case "@usbpid":
+                    _pidRegs = a.Skip(2).Select(N).ToArray();
+                    UsbPid = Convert.ToUInt32(a[1], 16);
+                    break;
                 case "@serial": Serial = a[1]; break;
                 case "@errors": _errUnknown = (int)ids[0]; _errSample = (int)ids[1]; break;
                 case "@nosample": _noSampleLo = ids[0]; _noSampleHi = ids[1]; break;
@@ -226,6 +250,20 @@ namespace SimDevice
                     _rd[ids[4]] = p => SHA256.Create().ComputeHash(_cuFlash.Read(R(addr), R(size)));
                     break;
                 }
+                case "@cuchunk":
+                {
+                    // req title len data chunk: a register number written to req selects that
+                    // register; len reads its size, chunk the chunk size, data its next chunk
+                    // (nothing after the last), title nothing (the device keeps no names).
+                    var sel = new byte[0];
+                    var off = 0;
+                    _wr[ids[0]] = p => { sel = Handle(true, U(p), new byte[0]) ?? new byte[0]; off = 0; };
+                    _rd[ids[1]] = p => null;
+                    _rd[ids[2]] = p => U32((uint)sel.Length);
+                    _rd[ids[3]] = p => { var d = sel.Skip(off).Take(256).ToArray(); off += d.Length; return d; };
+                    _rd[ids[4]] = p => U32(256);
+                    break;
+                }
                 case "cuapp": _cuApps.Add(a.Skip(1).ToArray()); break;
                 case "rec": _records.Add(a[1] == "kv" ? KvRecord(a) : LegacyRecord(a)); break;
                 default:
@@ -245,7 +283,8 @@ namespace SimDevice
             if (!_regs.TryGetValue(reg, out var v)) throw new DevError(_errUnknown);
             if (!read)
             {
-                _regs[reg] = p;
+                // A shorter write (the config editor sends enum items as one byte) keeps a u32 register 4 bytes.
+                _regs[reg] = v.Length == 4 && p.Length < 4 ? Cat(p, new byte[4 - p.Length]) : p;
                 if (_clocks.ContainsKey(reg)) _clocks[reg] = DateTime.Now;
                 return null;
             }
