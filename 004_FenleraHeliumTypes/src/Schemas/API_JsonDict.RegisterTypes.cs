@@ -14,7 +14,7 @@ namespace Fenlera.Helium.Types.Schemas
         /// declared member), always a key of Base_type_mapping. The register tables carry no
         /// types, so the label follows from the register's name: the rules below first, then the
         /// longest Base_type_mapping key the name ends with (mm_alcohol_unit gives
-        /// "mapp_alcohol_unit"), then "bool" for enable flags, "utf8" for titles and names, and
+        /// "mapp_alcohol_unit"), then "bool" for enable flags, "unicode" (main module) or "utf8" for titles and names, and
         /// "null" (carried as uint32) for the rest. Built once on first use.
         /// </summary>
         public static Dictionary<MicroRegisters, string> register_top_type_mapping => _registerTypes ?? (_registerTypes = BuildRegisterTypes());
@@ -56,7 +56,9 @@ namespace Fenlera.Helium.Types.Schemas
                           .OrderByDescending(k => k.Length).FirstOrDefault();
             if (key != null) return key;
             if (Regex.IsMatch(name, @"(_en|_enable|^mm_allow_.*)$|_en_")) return "bool";
-            if (Regex.IsMatch(name, @"title|_opt\d|label|name|text|_string")) return "utf8";
+            // The main module keeps its texts (prompts, field titles and values, code labels) as
+            // UTF-16, as the toolbox reads and writes them; other modules use UTF-8.
+            if (Regex.IsMatch(name, @"title|_opt\d|label|name|text|_string|_field\d_value")) return name.StartsWith("mm_") ? "unicode" : "utf8";
             return "null";
         }
     }
