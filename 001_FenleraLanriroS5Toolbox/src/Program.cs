@@ -72,7 +72,7 @@ namespace Fenlera.Lanriro.S5.Toolbox
 
         public static Form MainForm { get; private set; }
 
-        public static Configuration Config { get; set; }
+        public static System.Configuration.Configuration Config { get; set; }
 
         public static string RegisteredUser { get; set; } = null;
         public static string Organisation { get; set; } = null;

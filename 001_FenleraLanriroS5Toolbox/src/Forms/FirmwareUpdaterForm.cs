@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Fenlera.Lanriro.Eth;
 using Fenlera.Lanriro.S5.Toolbox.Controllers;
+using Fenlera.Lanriro.S5.Toolbox.Forms.Controls;
 using Fenlera.Lanriro.S5.Toolbox.Helpers;
 using Fenlera.Lanriro.S5.Toolbox.Models;
 using Fenlera.Lanriro.S5.Toolbox.Reflection;

@@ -104,8 +104,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         {
             // Fonts are built once here from the size fields. Changing title_font_size or
             // tx_font_size later has no effect unless the fonts are rebuilt.
-            title_font = new XFont("Arial", title_font_size, XFontStyle.Bold);
-            btx_font = new XFont("Arial", tx_font_size, XFontStyle.Bold);
+            PdfFontResolver.Install();
+            title_font = new XFont("Arial", title_font_size, XFontStyleEx.Bold);
+            btx_font = new XFont("Arial", tx_font_size, XFontStyleEx.Bold);
             tx_font = new XFont("Arial", tx_font_size);
 
             format.Alignment = XStringAlignment.Near;

@@ -152,6 +152,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                 TotalRecordNumbers = BitConverter.ToUInt32(bytes, 4),
                 NewRecordNumber = BitConverter.ToUInt32(bytes, 8)
             };
+            // Newer devices append the record size; older ones send three words only.
+            if (bytes.Length >= 16)
+                info.RecordSize = BitConverter.ToUInt32(bytes, 12);
 
             return info;
         }
@@ -415,6 +418,25 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
 
             img.UnlockBits(bmpData);
             return data;
+        }
+
+        /// <summary>
+        /// Copy of an indexed logo whose palette entries are replaced by their grey level
+        /// (ITU-R 601 luma), so the pixel indices and LogoToBytes' layout stay the same.
+        /// </summary>
+        public static Bitmap MakeGrayscale(Bitmap img)
+        {
+            Bitmap grey = img.Clone(new Rectangle(0, 0, img.Width, img.Height), img.PixelFormat);
+            ColorPalette pal = grey.Palette;
+            for (int i = 0; i < pal.Entries.Length; i++)
+            {
+                Color col = pal.Entries[i];
+                int y = (int)Math.Round(0.299 * col.R + 0.587 * col.G + 0.114 * col.B);
+                pal.Entries[i] = Color.FromArgb(col.A, y, y, y);
+            }
+
+            grey.Palette = pal;
+            return grey;
         }
 
         /// <summary>

@@ -10,6 +10,11 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
         public string Id { get; private set; }
 
         /// <summary>
+        /// The serial port the device was opened on, e.g. COM5.
+        /// </summary>
+        public string PortName { get; set; }
+
+        /// <summary>
         /// Disposes the stream only while connected and ignores errors from disposing. Stream is
         /// always cleared afterwards.
         /// </summary>

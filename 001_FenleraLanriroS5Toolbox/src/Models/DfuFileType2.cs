@@ -72,7 +72,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Models
             // from the Version constructor, not as a load error.
             if ((dfu3 != null) && !string.IsNullOrWhiteSpace(dfuversion))
             {
-                dfu3.DfuVersion = new SemVersion(new Version(dfuversion));
+                dfu3.DfuVersion = SemVersion.FromVersion(new Version(dfuversion));
             }
 
             var targets = rootNode.SelectNodes("./Targets/PID");

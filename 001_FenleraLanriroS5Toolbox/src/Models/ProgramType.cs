@@ -16,6 +16,11 @@ namespace Fenlera.Lanriro.S5.Toolbox.Models
         ProgramLdr,
         [XmlEnum("APP")]
         [EnumDescription("APP", "APP")]
-        ProgramApp
+        ProgramApp,
+        /// <summary>
+        /// No program: the same value as ProgramUnknown.
+        /// </summary>
+        [EnumDescription("Unknown", "Unknown")]
+        NoneProgram = ProgramUnknown
     }
 }

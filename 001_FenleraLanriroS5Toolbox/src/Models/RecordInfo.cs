@@ -12,5 +12,11 @@ namespace Fenlera.Lanriro.S5.Toolbox.Models
 
         public uint StartRecordNumber { get; set; }
 
+        /// <summary>
+        /// Record size from a fourth word after the three counters, for devices that send one; 0
+        /// otherwise.
+        /// </summary>
+        public uint RecordSize { get; set; }
+
     }
 }

@@ -584,7 +584,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
 
         public void Reconnect()
         {
-            _connection.Reconnect();
+            _connection.Reconnect(null);
         }
 
         /// <summary>

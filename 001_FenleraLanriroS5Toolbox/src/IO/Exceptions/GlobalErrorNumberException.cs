@@ -1,0 +1,28 @@
+using System;
+using Fenlera.Helium;
+using Fenlera.Helium.Types.Errors;
+
+namespace Fenlera.Lanriro.S5.Toolbox.IO.Exceptions
+{
+    /// <summary>
+    /// A reply whose return code is a device error number (the values of the *_error_values
+    /// enums) rather than 1 (OK).
+    /// </summary>
+    public class GlobalErrorNumberException : S5CommsException
+    {
+        public GlobalErrorNumberException(int errorNumber) : base(Describe(errorNumber))
+        {
+            ErrorNumber = errorNumber;
+        }
+
+        public int ErrorNumber { get; }
+
+        public bool IsEqual(Enum error) => Convert.ToInt32(error) == ErrorNumber;
+
+        private static string Describe(int errorNumber)
+        {
+            var error = API_JsonDict.ErrorCodeToEnum(errorNumber);
+            return $"Device error {errorNumber} ({error}): {error.GetDescription()}";
+        }
+    }
+}
