@@ -31,6 +31,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             Icon = Resources.Icon;
             ApplyTexts();
             LanguageHelper.BuildLanguageMenu(languageToolStripMenuItem, LanguageClicked, false);
+            // Only cultures with their own LobbyForm resources are listed.
+            languageToolStripMenuItem.Enabled = languageToolStripMenuItem.DropDownItems.Count > 0;
             UpdateStatus();
         }
 

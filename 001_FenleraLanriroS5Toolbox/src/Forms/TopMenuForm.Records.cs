@@ -12,6 +12,8 @@ using Fenlera.Lanriro.S5.Toolbox.IO;
 using Fenlera.Lanriro.S5.Toolbox.Models;
 using Fenlera.Lanriro.S5.Toolbox.Properties;
 using Fenlera.Lanriro.S5.Toolbox.Reflection;
+using Fenlera.Helium.Services;
+using Fenlera.Helium.Services.Models;
 
 namespace Fenlera.Lanriro.S5.Toolbox.Forms
 {

@@ -192,13 +192,12 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             var info = device?.RecordInfo;
             lblRecords.Text = info != null ? string.Format(Resources.Records_0, RecordsToImport(info)) : Resources.Records_Unknown;
 
-            // The device shows its logo in grey when it needs a grayscale logo, and so does this
-            // window.
+            // A device that needs a grayscale logo shows it in grey, and so does this window.
             var gray = device?.NeedGrayscaleLogo == true;
             if (_grayLogo != gray)
             {
                 _grayLogo = gray;
-                picLogo.Image = gray ? IO.Message.MakeGrayscale(Resources.logo) : Resources.logo;
+                picLogo.Image = gray ? IO.Message.MakeGrayscale(MakeLogo(Resources.logo)) : Resources.logo;
             }
 
             UpdateMenuStates();
