@@ -14,11 +14,16 @@ namespace Fenlera.Helium
         }
     }
 
-    public static class StringExtensionMethods
+    public static class ToolboxExtensionMethods
     {
         /// <summary>
         /// Null for a null or empty string, so "?? fallback" also covers "".
         /// </summary>
         public static string EmptyToNull(this string value) => string.IsNullOrEmpty(value) ? null : value;
+
+        /// <summary>
+        /// False for null and for DBNull (a missing value in a data table).
+        /// </summary>
+        public static bool IsNotNull(this object value) => !(value == null || value is DBNull);
     }
 }

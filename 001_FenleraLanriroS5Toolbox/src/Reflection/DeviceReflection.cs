@@ -22,6 +22,7 @@ using Fenlera.Helium.Models.Parsers;
 using Fenlera.Helium.Services.Jsons;
 using Fenlera.Helium.Types;
 using Fenlera.Helium.Types.Schemas;
+using Message = Fenlera.Lanriro.S5.Toolbox.IO.Message;
 
 namespace Fenlera.Lanriro.S5.Toolbox.Reflection
 {
