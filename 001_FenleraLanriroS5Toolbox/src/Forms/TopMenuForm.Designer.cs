@@ -294,26 +294,26 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             this.lblModel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblModel.Location = new System.Drawing.Point(200, 34);
             this.lblModel.Name = "lblModel";
-            this.lblModel.Size = new System.Drawing.Size(208, 20);
+            this.lblModel.Size = new System.Drawing.Size(208, 34);
             this.lblModel.Text = "No device connected";
             // 
             // lblRevision
             // 
-            this.lblRevision.Location = new System.Drawing.Point(200, 58);
+            this.lblRevision.Location = new System.Drawing.Point(200, 70);
             this.lblRevision.Name = "lblRevision";
             this.lblRevision.Size = new System.Drawing.Size(208, 18);
             this.lblRevision.Text = "";
             // 
             // lblUnits
             // 
-            this.lblUnits.Location = new System.Drawing.Point(200, 78);
+            this.lblUnits.Location = new System.Drawing.Point(200, 88);
             this.lblUnits.Name = "lblUnits";
             this.lblUnits.Size = new System.Drawing.Size(208, 18);
             this.lblUnits.Text = "";
             // 
             // lblRecords
             // 
-            this.lblRecords.Location = new System.Drawing.Point(200, 98);
+            this.lblRecords.Location = new System.Drawing.Point(200, 106);
             this.lblRecords.Name = "lblRecords";
             this.lblRecords.Size = new System.Drawing.Size(208, 18);
             this.lblRecords.Text = "";

@@ -51,7 +51,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             {
                 if (ev.Error != null || !(ev.Result is DataSet records))
                 {
-                    MessageBox.Show(this, Resources.Operation_Failed_Download_oper, Resources.Operation_Failed);
+                    MessageBox.Show(this, Resources.Operation_Failed_Download_oper + Environment.NewLine + ev.Error?.Message, Resources.Operation_Failed);
                     return;
                 }
                 if (records.Tables.Cast<DataTable>().All(t => t.Rows.Count == 0))

@@ -420,7 +420,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             {
                 if (ev.Error != null || !(ev.Result is DataSet records))
                 {
-                    MessageBox.Show(this, Resources.Could_not_download_records_fro, Resources.Operation_Failed);
+                    MessageBox.Show(this, Resources.Could_not_download_records_fro + Environment.NewLine + ev.Error?.Message, Resources.Operation_Failed);
                     return;
                 }
                 var log = new DruglizerEventLog { Dock = DockStyle.Fill };

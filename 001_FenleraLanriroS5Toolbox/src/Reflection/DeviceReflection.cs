@@ -953,7 +953,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
                     var status = (int)((100.0 * blockCounter) / downloadBlockCount);
                     status = Math.Max(status, 0);
                     status = Math.Min(status, 100);
-                    worker.ReportProgress(status, string.Format(Resources.Downloaded_Records_0, rawRecords.Count));
+                    worker.ReportProgress(status, string.Format(Resources.Downloaded_Records_0, rawRecords.Count, info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber));
                 }
                 catch (Exception)
                 {
@@ -1042,7 +1042,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
 
                 var status = (int)((100.0 * blockCounter) / downloadBlockCount);
                 status = Math.Min(Math.Max(status, 0), 100);
-                worker.ReportProgress(status, string.Format(Resources.Downloaded_Records_0, rawRecords.Count));
+                worker.ReportProgress(status, string.Format(Resources.Downloaded_Records_0, rawRecords.Count, info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber));
             }
 
 
