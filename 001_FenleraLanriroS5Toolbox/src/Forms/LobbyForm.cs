@@ -184,8 +184,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             })
             {
                 var tabs = new TabControl { Dock = DockStyle.Fill };
+                var filterPage = new TabPage("Record Filter") { Controls = { filter } };
                 tabs.TabPages.Add(new TabPage("Save") { Controls = { save } });
-                tabs.TabPages.Add(new TabPage("Record Filter") { Controls = { filter } });
+                tabs.TabPages.Add(filterPage);
                 tabs.TabPages.Add(new TabPage("Firmware Upgrade") { Controls = { firmware } });
                 var ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
                 var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
@@ -196,14 +197,20 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                 dialog.AcceptButton = ok;
                 dialog.CancelButton = cancel;
 
-                // Loaded once the pages sit in the dialog, whose binding context the record
-                // filter grids need.
+                // The record filter grids make their columns only once they are shown, so that
+                // page loads when first opened and saves only if it was.
+                var filterLoaded = false;
+                tabs.SelectedIndexChanged += (s, ev) =>
+                {
+                    if (tabs.SelectedTab != filterPage || filterLoaded) return;
+                    filterLoaded = true;
+                    filter.LoadSettings();
+                };
                 save.LoadSettings();
-                filter.LoadSettings();
                 firmware.LoadSettings();
                 if (dialog.ShowDialog(this) != DialogResult.OK) return;
                 save.SaveSettings();
-                filter.SaveSettings();
+                if (filterLoaded) filter.SaveSettings();
                 firmware.SaveSettings();
             }
         }

@@ -15,6 +15,7 @@ using Fenlera.Lanriro.S5.Toolbox.IO;
 using Fenlera.Lanriro.S5.Toolbox.Models;
 using Fenlera.Lanriro.S5.Toolbox.Properties;
 using Fenlera.Lanriro.S5.Toolbox.Reflection;
+using Fenlera.Helium;
 using Fenlera.Helium.Types.Schemas;
 
 namespace Fenlera.Lanriro.S5.Toolbox.Forms
@@ -323,7 +324,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             var password = new TextBox { UseSystemPasswordChar = true, Width = 200 };
             if (!ShowDialogWith("Access Level", new Label { Text = "Device password", AutoSize = true }, password))
                 return;
-            MessageBox.Show(this, Login(password.Text) ? "Access level: " + AccessMode : "Password not accepted.", "Access Level");
+            MessageBox.Show(this, Login(password.Text) ? "Access level: " + AccessMode.GetDescription() : "Password not accepted.", "Access Level");
         }
 
         private void ShowWindowIdClicked(object sender, EventArgs e)
