@@ -282,10 +282,24 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             foreach (var item in new ToolStripItem[] { firmwareUpdaterToolStripMenuItem, autoFirmwareUpgradeToolStripMenuItem, autoDetectFirmwareToolStripMenuItem })
                 _uiState.SetStatus(item, new List<sw_modes> { sw_modes.BOOT, sw_modes.APPLICATION });
 
+            var items = MenuItems(menuStrip1.Items).ToList();
             foreach (ToolStripItemConfigurationElement element in ToolboxConfigurationSection.ToolboxConfig().ToolStripItems)
             {
-                var item = menuStrip1.Items.Find(element.Name, true).FirstOrDefault();
+                var item = items.FirstOrDefault(i => i.Name == element.Name);
                 if (item != null) _uiState.SetItem(item, element);
+            }
+        }
+
+        /// <summary>
+        /// Every item of the menus, submenus included (Mono's Items.Find does not look into them).
+        /// </summary>
+        private static IEnumerable<ToolStripItem> MenuItems(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                if (item is ToolStripDropDownItem menu)
+                    foreach (var child in MenuItems(menu.DropDownItems)) yield return child;
             }
         }
 

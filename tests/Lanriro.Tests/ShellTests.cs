@@ -1,0 +1,175 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Fenlera.Helium.Types.Schemas;
+using Fenlera.Lanriro.S5.Toolbox.Configuration;
+using Fenlera.Lanriro.S5.Toolbox.Forms;
+using Fenlera.Lanriro.S5.Toolbox.Reflection;
+using Xunit;
+
+namespace Lanriro.Tests
+{
+    public class ShellTests
+    {
+        /// <summary>
+        /// A device without a connection: registers come from the fields, anything else fails as
+        /// an unanswered read does.
+        /// </summary>
+        private class FakeDevice : DeviceReflection
+        {
+            public sw_modes Mode = sw_modes.APPLICATION;
+
+            public FakeDevice() : base(product_ids.PRODUCT_ID_FENLERA, null, null) { }
+
+            public override uint GetUInt(Enum command)
+            {
+                if (command.Equals(mapp_registers.MM_MODE)) return (uint)Mode;
+                if (command.Equals(mapp_registers.MM_PASSWORD_TECHNICIAN)) return 11111111;
+                if (command.Equals(mapp_registers.MM_SERIAL_NUMBER)) return 1234;
+                throw new InvalidOperationException("not answered");
+            }
+        }
+
+        private static ToolStripItem Item(TopMenuForm form, string name) =>
+            (ToolStripItem)typeof(TopMenuForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        [Fact]
+        public void LobbyShowsEachReportedDeviceAndReusesTheWindowOfAGoneOne()
+        {
+            using (var lobby = new LobbyForm())
+            {
+                var first = new FakeDevice();
+                lobby.DeviceOpened(first);
+                var window = Assert.Single(lobby.DeviceWindows);
+                Assert.Same(first, window.Reflection);
+
+                var changes = 0;
+                window.ReflectionChanged += (s, e) => changes++;
+                lobby.DeviceClosed(first);
+                Assert.Null(window.Reflection);
+                Assert.Equal(1, changes);
+
+                var second = new FakeDevice();
+                lobby.DeviceOpened(second);
+                Assert.Same(window, Assert.Single(lobby.DeviceWindows));
+                Assert.Same(second, window.Reflection);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void MenuFollowsDeviceModeAndThePasswordsTheDeviceHolds()
+        {
+            // The user configuration names the items it restricts.
+            ToolboxConfigurationSection.ToolboxConfig().ToolStripItems.Add(new ToolStripItemConfigurationElement { Name = "qaMateToolStripMenuItem", Access = "TUV" });
+            using (var window = new TopMenuForm(1))
+            {
+                var config = Item(window, "configurationEditorToolStripMenuItem");
+                var firmware = Item(window, "firmwareUpdaterToolStripMenuItem");
+                var qa = Item(window, "qaMateToolStripMenuItem");
+                Assert.False(config.Enabled);
+
+                var device = new FakeDevice();
+                window.Reflection = device;
+                Assert.True(config.Enabled);
+                device.Mode = sw_modes.BOOT;
+                window.RefreshMainInfo();
+                Assert.False(config.Enabled);
+                Assert.True(firmware.Enabled);
+
+                Assert.Equal(TopMenuForm.LowestAccessMode, window.AccessMode);
+                Assert.False(window.AuthorizedMode(mapp_acms.ACMS_ENG));
+                Assert.False(qa.Available);
+                Assert.True(window.Login("11111111"));
+                Assert.Equal(mapp_acms.ACMS_ENG, window.AccessMode);
+                Assert.True(window.AuthorizedMode(mapp_acms.ACMS_ENG));
+                Assert.True(qa.Available);
+                Assert.False(window.Login("22222222"));
+                Assert.Equal(TopMenuForm.LowestAccessMode, window.AccessMode);
+                Assert.False(qa.Available);
+            }
+        }
+
+        [Fact]
+        public void FileNamePatternTakesTheDeviceTokens()
+        {
+            var name = TopMenuForm.ExpandTokens("[MMSerial] [DateTime3] [SMSerial]", new FakeDevice(), new DateTime(2000, 11, 21, 14, 10, 10));
+            Assert.Equal("00001234 2000-11-21T14_10_10 ", TopMenuForm.MakeValidFileName(name));
+        }
+
+        private static DataSet Records()
+        {
+            var records = new DataSet();
+            var tests = records.Tables.Add("BreathTestActive");
+            tests.Columns.Add("RecordNum", typeof(int));
+            tests.Columns.Add("EventType");
+            tests.Columns.Add("Result");
+            tests.Rows.Add(2, "Breath Test", "0.05, high");
+            var errors = records.Tables.Add("Error");
+            errors.Columns.Add("RecordNum", typeof(int));
+            errors.Columns.Add("EventType");
+            errors.Rows.Add(1, "Error");
+            return records;
+        }
+
+        [Fact]
+        public void ImportedRecordsAreWrittenInEachAutoSaveFormat()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            var path = Path.Combine(dir, "records");
+            try
+            {
+                TopMenuForm.SaveRecords(Records(), path + ".csv", 0);
+                Assert.Equal(new[] { "RecordNum,EventType,Result", "1,Error,", "2,Breath Test,\"0.05, high\"" }, File.ReadAllLines(path + ".csv"));
+
+                TopMenuForm.SaveRecords(Records(), path + ".Filtered.csv", 1, new[] { "Error" }, new[] { "Result" });
+                Assert.Equal(new[] { "RecordNum,EventType", "2,Breath Test" }, File.ReadAllLines(path + ".Filtered.csv"));
+
+                TopMenuForm.SaveRecords(Records(), path + ".xml", 2);
+                var back = new DataSet();
+                back.ReadXml(path + ".xml");
+                Assert.Equal("0.05, high", back.Tables["BreathTestActive"].Rows[0]["Result"]);
+
+                // SaveRecords reads the workbook back and counts its sheets.
+                TopMenuForm.SaveRecords(Records(), path + ".xlsx", 3);
+                Assert.Equal("PK", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(path + ".xlsx"), 0, 2));
+            }
+            finally
+            {
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void RecordsCannotBeSavedUnderAFile()
+        {
+            var file = Path.GetTempFileName();
+            try
+            {
+                Assert.Throws<IOException>(() => TopMenuForm.SaveRecords(Records(), Path.Combine(file, "records.csv"), 0));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void LogoBecomesTheDevicesPaletteImage()
+        {
+            using (var image = new Bitmap(10, 10))
+            {
+                using (var g = Graphics.FromImage(image)) g.Clear(Color.Red);
+                var logo = TopMenuForm.MakeLogo(image);
+                Assert.Equal(new Size(176, 90), logo.Size);
+                Assert.Equal(PixelFormat.Format8bppIndexed, logo.PixelFormat);
+                Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), logo.GetPixel(88, 45).ToArgb());
+            }
+        }
+    }
+}
