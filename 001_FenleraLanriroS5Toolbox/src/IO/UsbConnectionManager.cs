@@ -72,6 +72,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
 #pragma warning disable 618
                     case product_ids.PRODUCT_ID_FENLERA_4: // deprecated but keeping this code here for backward compatibility
                     case product_ids.PRODUCT_ID_FENLERAQ5_4: // deprecated but keeping this code here for backward compatibility
+                    case product_ids.product_id_s5mabg: // these two also recognised by UsbConnectionManager.2.cs
+                    case product_ids.product_id_s5mlg:
 #pragma warning restore 618
                         connection.Reflection = new FenleraReflection(productId, connection, this);
                         break;
@@ -81,6 +83,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                     case product_ids.PRODUCT_ID_HH3000:
                     case product_ids.PRODUCT_ID_HH3001:
                     case product_ids.PRODUCT_ID_HH3002:
+                    case product_ids.product_id_hh3g: // also recognised by UsbConnectionManager.2.cs
                         connection.Reflection = new Hh3Reflection(productId, connection, this);
                         break;
                     case product_ids.PRODUCT_ID_THUNDERFOAM:
@@ -360,6 +363,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                     case product_ids.PRODUCT_ID_HH3000:
                     case product_ids.PRODUCT_ID_HH3001:
                     case product_ids.PRODUCT_ID_HH3002:
+                    case product_ids.product_id_hh3g: // also recognised by UsbConnectionManager.2.cs
                     case product_ids.PRODUCT_ID_THUNDERSLIM:
                     case product_ids.PRODUCT_ID_THUNDERFOAM:
                     case product_ids.PRODUCT_ID_THUNDERFU60:
@@ -371,6 +375,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
 #pragma warning disable 618
                     case product_ids.PRODUCT_ID_FENLERA_4: // deprecated but keeping this code here for backward compatibility
                     case product_ids.PRODUCT_ID_FENLERAQ5_4: 
+                    case product_ids.product_id_s5mabg: // these two also recognised by UsbConnectionManager.2.cs
+                    case product_ids.product_id_s5mlg:
 #pragma warning restore 618
                         results.Add(resultString);
                         break;
@@ -533,6 +539,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                     case product_ids.PRODUCT_ID_HH3000:
                     case product_ids.PRODUCT_ID_HH3001:
                     case product_ids.PRODUCT_ID_HH3002:
+                    case product_ids.product_id_hh3g: // also recognised by UsbConnectionManager.2.cs
                     case product_ids.PRODUCT_ID_THUNDERSLIM:
                     case product_ids.PRODUCT_ID_THUNDERFOAM:
                     case product_ids.PRODUCT_ID_THUNDERFU60:
@@ -544,6 +551,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
 #pragma warning disable 618
                     case product_ids.PRODUCT_ID_FENLERA_4: // deprecated but keeping this code here for backward compatibility
                     case product_ids.PRODUCT_ID_FENLERAQ5_4: 
+                    case product_ids.product_id_s5mabg: // these two also recognised by UsbConnectionManager.2.cs
+                    case product_ids.product_id_s5mlg:
 #pragma warning restore 618
                         // Returns the first recognised instance in the event. An empty string
                         // means the device is not one of the listed products.
