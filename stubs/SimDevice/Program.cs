@@ -65,6 +65,7 @@ namespace SimDevice
         private readonly Dictionary<uint, Action<byte[]>> _wr = new Dictionary<uint, Action<byte[]>>();
         private readonly List<byte[]> _records = new List<byte[]>();
         private readonly List<string[]> _cuApps = new List<string[]>();
+        private readonly Dictionary<uint, string> _titles = new Dictionary<uint, string>();
         private readonly Flash _mmFlash = new Flash(), _smFlash = new Flash(), _cuFlash = new Flash();
         private int _errUnknown = 10025, _errSample = 14606;
         private uint _noSampleLo = 1, _noSampleHi, _recStart, _marker, _mode = 1;
@@ -254,22 +255,27 @@ namespace SimDevice
                 {
                     // req title len data chunk: a register number written to req selects that
                     // register; len reads its size, chunk the chunk size, data its next chunk
-                    // (nothing after the last), title nothing (the device keeps no names).
+                    // (nothing after the last), title its "title" line (nothing without one).
                     var sel = new byte[0];
                     var off = 0;
-                    _wr[ids[0]] = p => { sel = Handle(true, U(p), new byte[0]) ?? new byte[0]; off = 0; };
-                    _rd[ids[1]] = p => null;
+                    uint selReg = 0;
+                    _wr[ids[0]] = p => { selReg = U(p); sel = Handle(true, selReg, new byte[0]) ?? new byte[0]; off = 0; };
+                    _rd[ids[1]] = p => _titles.TryGetValue(selReg, out var title) ? Encoding.UTF8.GetBytes(title) : null;
                     _rd[ids[2]] = p => U32((uint)sel.Length);
                     _rd[ids[3]] = p => { var d = sel.Skip(off).Take(256).ToArray(); off += d.Length; return d; };
                     _rd[ids[4]] = p => U32(256);
                     break;
                 }
                 case "cuapp": _cuApps.Add(a.Skip(1).ToArray()); break;
+                case "title": _titles[N(a[1])] = a[2]; break;
                 case "rec": _records.Add(a[1] == "kv" ? KvRecord(a) : LegacyRecord(a)); break;
                 default:
-                    var reg = N(a[0]);
-                    _regs[reg] = a[1] == "screen" ? Screen() : a[1] == "logo" ? Logo() : Value(a[1], a.Length > 2 ? a[2] : "");
-                    if (a[1] == "clock") _clocks[reg] = DateTime.Now;
+                    var range = a[0].Split(new[] { ".." }, StringSplitOptions.None).Select(N).ToArray();
+                    for (var reg = range[0]; reg <= range.Last(); reg++)
+                    {
+                        _regs[reg] = a[1] == "screen" ? Screen() : a[1] == "logo" ? Logo() : Value(a[1], a.Length > 2 ? a[2] : "");
+                        if (a[1] == "clock") _clocks[reg] = DateTime.Now;
+                    }
                     break;
             }
         }

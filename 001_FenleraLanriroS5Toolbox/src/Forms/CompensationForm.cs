@@ -198,7 +198,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
                     // File.Create overwrites any earlier export for the same serial in the user's
                     // documents folder.
-                    using (var stream = File.Create(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\" + functions.SampleModuleSerial + "_Compensation.S5C"))
+                    using (var stream = File.Create(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), functions.SampleModuleSerial + "_Compensation.S5C")))
                         using (var gzip = new GZipStream(stream, CompressionMode.Compress))
                         {
                             ConfigFile.Serialize(configFile, gzip);
