@@ -171,5 +171,14 @@ namespace Lanriro.Tests
                 Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), logo.GetPixel(88, 45).ToArgb());
             }
         }
+
+        [Fact]
+        public void LanguageMenuListsTheCulturesTheMainWindowIsTranslatedInto()
+        {
+            Fenlera.Lanriro.S5.Toolbox.Helpers.LanguageHelper.DetectSupportedLanguages();
+            var menu = new ToolStripMenuItem();
+            Fenlera.Lanriro.S5.Toolbox.Helpers.LanguageHelper.BuildLanguageMenu(menu, (s, e) => { }, true);
+            Assert.Contains(menu.DropDownItems.Cast<ToolStripItem>(), i => i.Text == System.Globalization.CultureInfo.GetCultureInfo("en").DisplayName);
+        }
     }
 }
