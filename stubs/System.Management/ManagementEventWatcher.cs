@@ -35,9 +35,9 @@ namespace System.Management
 
     /// <summary>
     /// Watches "__InstanceCreationEvent" or "__InstanceDeletionEvent" (the query's EventClassName)
-    /// where "TargetInstance ISA 'Win32_USBControllerDevice'". It polls the simulated ports every
-    /// 250 ms on a background thread, so a port must stay away (or present) for at least 0.5 s
-    /// to be seen. Each PNPDeviceID that appears (creation) or disappears (deletion) raises one
+    /// where "TargetInstance ISA 'Win32_USBControllerDevice'". One background thread polls the
+    /// simulated ports every 250 ms for all watchers, so a port must stay away (or present) for
+    /// at least 0.5 s to be seen. Each PNPDeviceID that appears (creation) or disappears (deletion) raises one
     /// event whose TargetInstance["Dependent"] is the WMI path of its Win32_PnPEntity, e.g.
     /// \\HOST\root\cimv2:Win32_PnPEntity.DeviceID="USB\\VID_209F&amp;PID_0001\\SIM0001".
     /// Handler exceptions are swallowed, as the framework does.
@@ -49,8 +49,12 @@ namespace System.Management
         private static readonly Regex UsbCondition = new Regex(
             @"^\s*TargetInstance\s+ISA\s+'Win32_USBControllerDevice'\s*$", RegexOptions.IgnoreCase);
 
+        private static readonly List<ManagementEventWatcher> Started = new List<ManagementEventWatcher>();
+        private static HashSet<string> _known;
+        private static Thread _poller;
+
         private readonly EventQuery _query;
-        private ManualResetEvent _stop;
+        private bool _creation;
 
         public ManagementEventWatcher(ManagementScope scope, EventQuery query)
         {
@@ -69,30 +73,45 @@ namespace System.Management
             if (!UsbCondition.IsMatch(query.Condition ?? ""))
                 throw new ManagementException("Invalid query");
 
-            Stop();
-            var stop = _stop = new ManualResetEvent(false);
-            var known = DeviceIds();
-            new Thread(() =>
+            _creation = creation;
+            lock (Started)
             {
-                while (!stop.WaitOne(PollMilliseconds))
-                {
-                    var now = DeviceIds();
-                    foreach (var deviceId in creation ? now.Except(known) : known.Except(now))
-                    {
-                        if (!stop.WaitOne(0))
-                            Raise(deviceId);
-                    }
-                    known = now;
-                }
-                stop.Close();
-            }) { IsBackground = true, Name = "ManagementEventWatcher" }.Start();
+                if (!Started.Contains(this)) Started.Add(this);
+                if (_poller != null) return;
+                _known = DeviceIds();
+                _poller = new Thread(Poll) { IsBackground = true, Name = "ManagementEventWatcher" };
+                _poller.Start();
+            }
         }
 
         /// <summary>Does not wait for the polling thread, so a handler may call it.</summary>
         public void Stop()
         {
-            _stop?.Set();
-            _stop = null;
+            lock (Started) Started.Remove(this);
+        }
+
+        /// <summary>
+        /// One poller serves every started watcher, so the creation and deletion watchers see the
+        /// same appearances and disappearances.
+        /// </summary>
+        private static void Poll()
+        {
+            while (true)
+            {
+                Thread.Sleep(PollMilliseconds);
+                var now = DeviceIds();
+                ManagementEventWatcher[] watchers;
+                HashSet<string> before;
+                lock (Started)
+                {
+                    watchers = Started.ToArray();
+                    before = _known;
+                    _known = now;
+                }
+                foreach (var watcher in watchers)
+                    foreach (var deviceId in watcher._creation ? now.Except(before) : before.Except(now))
+                        watcher.Raise(deviceId);
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -16,8 +16,7 @@ namespace Lanriro.Tests
             Assert.Equal(product_ids.PRODUCT_ID_FENLERA, device.MainModulePid);
             Assert.Equal("12345678", device.MainModuleSerialNo);
             Assert.Equal("1.23.0", device.MainModuleLegacyFirmwareVersion.ToString());
-            _devices.UnplugAll();
-            Assert.Same(device, _devices.Closed());
+            Assert.Same(device, Assert.Single(_devices.UnplugAll()));
         }
     }
 }

@@ -43,6 +43,8 @@ namespace Lanriro.Tests
         /// <summary>Plugs in a device described by a seed file of stubs/SimDevice; returns its reflection.</summary>
         public DeviceReflection Plug(string seed = "fenlera.txt", string usbPid = null)
         {
+            // Events a former test left (a mode change's drop and return) belong to no one now.
+            while (_opened.TryTake(out _) || _closed.TryTake(out _)) { }
             var port = "COM" + _nextPort++;
             var start = new ProcessStartInfo("mono", $"\"{Path.Combine(Root, "stubs/SimDevice/bin/Debug/net48/SimDevice.exe")}\" {port} \"{Path.Combine(Root, "stubs/SimDevice", seed)}\" {usbPid}")
             {
@@ -67,16 +69,21 @@ namespace Lanriro.Tests
             return reflection;
         }
 
-        /// <summary>Unplugs every device plugged so far.</summary>
-        public void UnplugAll()
+        /// <summary>Unplugs every device plugged so far; returns the reflections the manager closed.</summary>
+        public List<DeviceReflection> UnplugAll()
         {
-            foreach (var device in _devices.Values)
+            var closed = new List<DeviceReflection>();
+            foreach (var device in _devices)
             {
-                if (!device.HasExited) device.Kill();
-                device.WaitForExit(5000);
+                if (!device.Value.HasExited) device.Value.Kill();
+                device.Value.WaitForExit(5000);
+                // Killed, the device leaves its port behind (the program still holds the terminal).
+                File.Delete(Path.Combine(PortFolder, device.Key));
+                File.Delete(Path.Combine(PortFolder, device.Key + ".pnp"));
+                closed.Add(Closed());
             }
             _devices.Clear();
-            foreach (var file in Directory.GetFiles(PortFolder)) File.Delete(file);
+            return closed;
         }
 
         public void Dispose()

@@ -22,12 +22,7 @@ namespace Lanriro.Tests
 
         private static BackgroundWorker Worker() => new BackgroundWorker { WorkerReportsProgress = true };
 
-        /// <summary>Unplugs and takes the closure, so a later test's Closed() gets its own device.</summary>
-        private void Unplug()
-        {
-            _devices.UnplugAll();
-            _devices.Closed();
-        }
+        private void Unplug() => _devices.UnplugAll();
 
         [Fact]
         public void CopperRegisterIsReadInChunksWithItsTitle()
