@@ -333,13 +333,14 @@ namespace Fenlera.Helium.Types {
        public static String GetRegisterDisplayName(int value) { return EnumExtensionMethods.GetDisplayName((MicroRegisters)value); }
 
        /// <summary>
-       /// Row keys that hold no device register: the record index, the record type (written by
-       /// the KVFSU parser as "__recordtype") and the test date-time.
+       /// Row keys of the log columns that are not read from a register of their own: the record
+       /// index, the record type (written by the KVFSU parser as "__recordtype") and the test
+       /// date-time, which is the record's time stamp key as the KVFSU parser names it.
        /// </summary>
        public static class VirtRegisters {
            public const string __index = "__index";
            public const string __evttype = "__recordtype";
-           public const string __dttm = "__dttm";
+           public static readonly string __dttm = GetRegisterName(MicroRegisters.LOG_TIMESTAMP);
        }
    }
 }

@@ -30,6 +30,7 @@ namespace Lanriro.Tests
         private readonly BlockingCollection<DeviceReflection> _closed = new BlockingCollection<DeviceReflection>();
         private readonly Dictionary<string, Process> _devices = new Dictionary<string, Process>();
         private int _nextPort = 20;
+        private readonly Stopwatch _sincePlug = new Stopwatch();
 
         public SimulatedDevices()
         {
@@ -50,7 +51,9 @@ namespace Lanriro.Tests
             };
             start.EnvironmentVariables["LANRIRO_COM_DIR"] = PortFolder;
             _devices[port] = Process.Start(start);
-            return Opened();
+            var reflection = Opened();
+            _sincePlug.Restart();
+            return reflection;
         }
 
         /// <summary>The next reflection the manager opens (a device plugged or back after a mode change).</summary>
@@ -70,6 +73,9 @@ namespace Lanriro.Tests
         /// <summary>Unplugs every device plugged so far.</summary>
         public void UnplugAll()
         {
+            // The WMI stand-in polls the ports every 250 ms; a port gone before it was seen
+            // present raises no removal, and the manager would never close its device.
+            if (_sincePlug.ElapsedMilliseconds < 500) Thread.Sleep(500 - (int)_sincePlug.ElapsedMilliseconds);
             foreach (var device in _devices.Values)
             {
                 if (!device.HasExited) device.Kill();

@@ -585,15 +585,18 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         }
 
         /// <summary>
-        /// Hosts the drug event log of this window's device.
+        /// Hosts the drug event log of this window's device, with the button that exports it.
         /// </summary>
         private class DrugEventLogForm : BoundForm
         {
-            public DrugEventLogForm(TopMenuForm window, Control log) : base(window)
+            public DrugEventLogForm(TopMenuForm window, DruglizerEventLog log) : base(window)
             {
                 PrefixText = "Drug Event Log";
                 ClientSize = new Size(800, 500);
+                var export = new Button { Text = "Export...", Dock = DockStyle.Bottom };
+                export.Click += (s, e) => log.SaveDruglizerEventLog();
                 Controls.Add(log);
+                Controls.Add(export);
             }
         }
     }

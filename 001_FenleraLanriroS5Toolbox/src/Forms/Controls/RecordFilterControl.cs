@@ -45,6 +45,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Controls
 						col.Width = 50;
 						col.DisplayIndex = 1;
                         col.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                        // Mono makes columns bound to a plain list read-only; .NET does not.
+                        col.ReadOnly = false;
 						break;
                     default:
                         col.Visible = false;
@@ -74,6 +76,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Controls
 						col.Width = 50;
 						col.DisplayIndex = 1;
                         col.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                        // Mono makes columns bound to a plain list read-only; .NET does not.
+                        col.ReadOnly = false;
 						break;
                     default:
                         col.Visible = false;

@@ -1,0 +1,217 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using Fenlera.Helium.Services;
+using Fenlera.Helium.Services.Models;
+using Fenlera.Helium.Types.Schemas;
+using Fenlera.Lanriro.S5.Toolbox.Controllers;
+using Fenlera.Lanriro.S5.Toolbox.Forms;
+using Fenlera.Lanriro.S5.Toolbox.Forms.Controls;
+using Xunit;
+
+namespace Lanriro.Tests
+{
+    /// <summary>
+    /// Records import, clear and restore; QA Mate; drug-tester production config; drug event log.
+    /// </summary>
+    [Collection("device")]
+    public class RecordJobTests
+    {
+        private readonly SimulatedDevices _devices;
+        public RecordJobTests(SimulatedDevices devices) { _devices = devices; }
+
+        /// <summary>Unplugs the device and waits until the manager has closed it, so no close is left over for the next test.</summary>
+        private void Unplug()
+        {
+            _devices.UnplugAll();
+            _devices.Closed();
+        }
+
+        private static BackgroundWorker Worker() => new BackgroundWorker { WorkerReportsProgress = true };
+
+        private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        [Fact]
+        public void RecordsAreImportedInEachFormatThenClearedAndRestored()
+        {
+            var device = _devices.Plug();
+            var dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            try
+            {
+                var info = device.RecordInfo;
+                var records = device.FetchRecords(info, Worker());
+                Assert.Equal(5, records.Tables.Cast<DataTable>().Sum(t => t.Rows.Count));
+                var name = TopMenuForm.MakeValidFileName(TopMenuForm.ExpandTokens("rec_[MMSerial]_[SMFWV]", device, DateTime.Now));
+                Assert.Equal("rec_12345678_1.10.0", name);
+                for (var format = 0; format < TopMenuForm.RecordFileExtensions.Length; format++)
+                    TopMenuForm.SaveRecords(records, Path.Combine(dir, name + TopMenuForm.RecordFileExtensions[format]), format, new[] { "Error" }, new[] { "RawData" });
+                var csv = File.ReadAllLines(Path.Combine(dir, name + ".csv"));
+                Assert.Contains(csv, l => l.StartsWith("2,") && l.Contains(",Error,") && l.Contains(",4660,"));
+                var filtered = File.ReadAllLines(Path.Combine(dir, name + ".Filtered.csv"));
+                Assert.Equal(5, filtered.Length);
+                Assert.DoesNotContain(filtered, l => l.Contains(",Error,") || l.Contains("RawData"));
+                Assert.True(File.Exists(Path.Combine(dir, name + ".xml")) && File.Exists(Path.Combine(dir, name + ".xlsx")));
+
+                // Import and clear move the new-record marker past the records, restore back to the first.
+                device.NewRecordNumber = info.StartRecordNumber + info.TotalRecordNumbers;
+                Assert.Equal(0, device.FetchRecords(device.RecordInfo, Worker()).Tables.Cast<DataTable>().Sum(t => t.Rows.Count));
+                device.NewRecordNumber = info.StartRecordNumber;
+                Assert.Equal(5, device.FetchRecords(device.RecordInfo, Worker()).Tables.Cast<DataTable>().Sum(t => t.Rows.Count));
+            }
+            finally
+            {
+                Unplug();
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void GoneDeviceHasNoRecordInfo()
+        {
+            var device = _devices.Plug();
+            Unplug();
+            Assert.Null(device.RecordInfo);
+        }
+
+        [Fact]
+        public void QaMateFlagsTheGasReadingWritesTheCertificateSetsTheZoneAndClearsTheLog()
+        {
+            var device = _devices.Plug("qa.txt");
+            var pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "QAForm", "LE5-12345678-87654321.pdf");
+            using (var window = new TopMenuForm(1) { Reflection = device })
+            using (var qa = new QAMateForm(window))
+            {
+                try
+                {
+                    qa.Show();
+                    Assert.Equal("0.05", Find<TextBox>(qa, "tbResult1").Text);
+                    Find<TextBox>(qa, "tbTechName").Text = "Jo Tech";
+                    Find<TextBox>(qa, "tbHWNum").Text = "SO-4711";
+                    Find<TextBox>(qa, "tbCalCert").Text = "CC-1";
+                    Find<RadioButton>(qa, "rbBeepYes").Checked = true;
+                    Find<RadioButton>(qa, "rbButtonYes").Checked = true;
+                    Find<TextBox>(qa, "tbBaro").Text = "101325";
+                    Find<TextBox>(qa, "tbPPM").Text = "200";
+                    var check = Find<Button>(qa, "checkButton");
+                    Assert.Equal("Gas test failed to be within 5%.", Find<Label>(qa, "lblCaltest").Text);
+                    Assert.False(check.Enabled);
+
+                    Find<TextBox>(qa, "tbPPM").Text = "139";
+                    Assert.True(check.Enabled);
+                    var zone = Find<ComboBox>(qa, "cbTimezone");
+                    var hawaii = zone.Items.Cast<TimeZoneInfo>().First(z => z.BaseUtcOffset == TimeSpan.FromHours(-10));
+                    zone.SelectedItem = hawaii;
+                    check.PerformClick();
+
+                    Assert.StartsWith("Export QA form success.", Find<Label>(qa, "lblSituation").Text);
+                    Assert.Equal("%PDF", File.ReadAllText(pdf).Substring(0, 4));
+                    var info = device.RecordInfo;
+                    Assert.Equal(info.StartRecordNumber + info.TotalRecordNumbers, info.NewRecordNumber);
+                    var time = (TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, hawaii) - new DateTime(1970, 1, 1)).TotalSeconds;
+                    Assert.InRange(device.MmTime, time - 60, time + 60);
+                }
+                finally
+                {
+                    File.Delete(pdf);
+                    window.Reflection = null;
+                    Unplug();
+                }
+            }
+        }
+
+        [Fact]
+        public void DrugTesterProductionConfigIsReadEditedAndWritten()
+        {
+            var device = _devices.Plug("rn.txt");
+            try
+            {
+                var model = new ProductionConfigController(device).CopperRegister;
+                Assert.Equal("SN-000042", model.SerialId);
+                Assert.Equal(TimeSpan.FromHours(10), model.TimeZone);
+                Assert.Equal(rn_result_displays.rn_result_display_summary, model.DrugDisplay);
+                Assert.Equal(2.5f, model.LogCapturePeriod);
+
+                var controller = new ProductionConfigController(device);
+                controller.CopperRegister.SerialId = "SN-999";
+                controller.CopperRegister.TimeZone = TimeSpan.FromMinutes(-210);
+                controller.CopperRegister.DrugDisplay = rn_result_displays.rn_result_display_smart;
+                controller.Write();
+
+                model = new ProductionConfigController(device).CopperRegister;
+                Assert.Equal("SN-999", model.SerialId);
+                Assert.Equal(TimeSpan.FromMinutes(-210), model.TimeZone);
+                Assert.Equal(rn_result_displays.rn_result_display_smart, model.DrugDisplay);
+            }
+            finally
+            {
+                Unplug();
+            }
+        }
+
+        [Fact]
+        public void ProductionConfigLeavesRegistersTheDeviceLacks()
+        {
+            var device = _devices.Plug();
+            try
+            {
+                var controller = new ProductionConfigController(device);
+                Assert.Null(controller.CopperRegister.SerialId);
+                controller.CopperRegister.SerialId = "SN-1";
+                controller.Write();
+                Assert.Null(new ProductionConfigController(device).CopperRegister.SerialId);
+            }
+            finally
+            {
+                Unplug();
+            }
+        }
+
+        [Fact]
+        public void DrugEventLogIsFilteredByTypeAndDateAndExported()
+        {
+            var device = _devices.Plug("rn.txt");
+            var xlsx = Path.GetTempFileName() + ".xlsx";
+            try
+            {
+                var records = device.FetchDrugRecords(device.RecordInfo, false, Worker(), mapp_acms.AMT);
+                using (var form = new Form())
+                {
+                    var log = new DruglizerEventLog();
+                    form.Controls.Add(log);
+                    form.Show();
+                    log.SetRecords(records);
+                    var view = (DataView)Find<DataGridView>(log, "gridLog").DataSource;
+                    Assert.Equal(3, view.Count);
+
+                    Find<ComboBox>(log, "recordTypeFilterDropdown").SelectedValue = "Drug Test";
+                    Assert.Equal(2, view.Count);
+                    var from = Find<DateTimePicker>(log, "filterStartDate");
+                    Assert.Equal(new DateTime(2026, 1, 1), from.MinDate.Date);
+                    from.Checked = true;
+                    from.Value = new DateTime(2026, 2, 1);
+                    Assert.Equal("Unconfirmed", Assert.Single(view.Cast<DataRowView>())["Result"]);
+                }
+
+                // The log exports its whole table as one sheet.
+                ExcelService.Save(xlsx, new[] { new ExcelSheetDatum { DataTable = records.Tables[0], SheetName = "All log records" } });
+                using (var zip = ZipFile.OpenRead(xlsx))
+                using (var sheet = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
+                {
+                    var text = sheet.ReadToEnd();
+                    Assert.Contains("Test Date", text);
+                    Assert.Contains("2026-02-01 10:00:00", text);
+                    Assert.Contains("THC", text);
+                }
+            }
+            finally
+            {
+                File.Delete(xlsx);
+                Unplug();
+            }
+        }
+    }
+}
