@@ -33,6 +33,8 @@ namespace Lanriro.Tests
 
         private static BackgroundWorker Worker() => new BackgroundWorker { WorkerReportsProgress = true };
 
+        private static int Rows(DataSet records) => records.Tables.Cast<DataTable>().Sum(t => t.Rows.Count);
+
         private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         [Fact]
@@ -44,7 +46,8 @@ namespace Lanriro.Tests
             {
                 var info = device.RecordInfo;
                 var records = device.FetchRecords(info, Worker());
-                Assert.Equal(5, records.Tables.Cast<DataTable>().Sum(t => t.Rows.Count));
+                var total = (int)info.TotalRecordNumbers;
+                Assert.Equal(total, Rows(records));
                 var name = TopMenuForm.MakeValidFileName(TopMenuForm.ExpandTokens("rec_[MMSerial]_[SMFWV]", device, DateTime.Now));
                 Assert.Equal("rec_12345678_1.10.0", name);
                 for (var format = 0; format < TopMenuForm.RecordFileExtensions.Length; format++)
@@ -52,15 +55,15 @@ namespace Lanriro.Tests
                 var csv = File.ReadAllLines(Path.Combine(dir, name + ".csv"));
                 Assert.Contains(csv, l => l.StartsWith("2,") && l.Contains(",Error,") && l.Contains(",4660,"));
                 var filtered = File.ReadAllLines(Path.Combine(dir, name + ".Filtered.csv"));
-                Assert.Equal(5, filtered.Length);
+                Assert.Equal(csv.Length - 1, filtered.Length);
                 Assert.DoesNotContain(filtered, l => l.Contains(",Error,") || l.Contains("RawData"));
                 Assert.True(File.Exists(Path.Combine(dir, name + ".xml")) && File.Exists(Path.Combine(dir, name + ".xlsx")));
 
                 // Import and clear move the new-record marker past the records, restore back to the first.
                 device.NewRecordNumber = info.StartRecordNumber + info.TotalRecordNumbers;
-                Assert.Equal(0, device.FetchRecords(device.RecordInfo, Worker()).Tables.Cast<DataTable>().Sum(t => t.Rows.Count));
+                Assert.Equal(0, Rows(device.FetchRecords(device.RecordInfo, Worker())));
                 device.NewRecordNumber = info.StartRecordNumber;
-                Assert.Equal(5, device.FetchRecords(device.RecordInfo, Worker()).Tables.Cast<DataTable>().Sum(t => t.Rows.Count));
+                Assert.Equal(total, Rows(device.FetchRecords(device.RecordInfo, Worker())));
             }
             finally
             {
