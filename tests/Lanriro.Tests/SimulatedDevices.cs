@@ -52,7 +52,8 @@ namespace Lanriro.Tests
             };
             start.EnvironmentVariables["LANRIRO_COM_DIR"] = PortFolder;
             _devices[port] = Process.Start(start);
-            return Opened();
+            var reflection = Opened();
+            return reflection;
         }
 
         /// <summary>The next reflection the manager opens (a device plugged or back after a mode change).</summary>
