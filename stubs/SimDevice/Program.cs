@@ -58,12 +58,14 @@ namespace SimDevice
     internal sealed class Device
     {
         private const int BadParam = 14593; // mapp_error_values.mapp_bad_param
+        private const int ReadOnly = 11540; // AC_MO_error_values.AC_MO_reg_read_only
 
         private readonly Dictionary<uint, byte[]> _regs = new Dictionary<uint, byte[]>();
         private readonly Dictionary<uint, DateTime> _clocks = new Dictionary<uint, DateTime>();
         private readonly Dictionary<uint, Func<byte[], byte[]>> _rd = new Dictionary<uint, Func<byte[], byte[]>>();
         private readonly Dictionary<uint, Action<byte[]>> _wr = new Dictionary<uint, Action<byte[]>>();
         private readonly List<byte[]> _records = new List<byte[]>();
+        private readonly HashSet<uint> _readOnly = new HashSet<uint>();
         private readonly List<string[]> _cuApps = new List<string[]>();
         private readonly Flash _mmFlash = new Flash(), _smFlash = new Flash(), _cuFlash = new Flash();
         private int _errUnknown = 10025, _errSample = 14606;
@@ -131,6 +133,7 @@ namespace SimDevice
                 case "@serial": Serial = a[1]; break;
                 case "@errors": _errUnknown = (int)ids[0]; _errSample = (int)ids[1]; break;
                 case "@nosample": _noSampleLo = ids[0]; _noSampleHi = ids[1]; break;
+                case "@readonly": _readOnly.UnionWith(ids); break;
                 case "@recstart": _recStart = ids[0]; break;
                 case "@mode":
                     foreach (var id in ids)
@@ -283,6 +286,7 @@ namespace SimDevice
             if (!_regs.TryGetValue(reg, out var v)) throw new DevError(_errUnknown);
             if (!read)
             {
+                if (_readOnly.Contains(reg)) throw new DevError(ReadOnly);
                 // A shorter write (the config editor sends enum items as one byte) keeps a u32 register 4 bytes.
                 _regs[reg] = v.Length == 4 && p.Length < 4 ? Cat(p, new byte[4 - p.Length]) : p;
                 if (_clocks.ContainsKey(reg)) _clocks[reg] = DateTime.Now;

@@ -326,6 +326,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         private void FilterDataGrid(DataGridView dgv)
         {
             dgv.CurrentCell = null;
+            // Mono also refuses to hide the row at the currency manager's position, current cell or
+            // not, so there the list is left without a current position (its protected listposition).
+            if (dgv.DataSource != null && Type.GetType("Mono.Runtime") != null)
+                typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue(BindingContext[dgv.DataSource], -1);
             foreach (DataGridViewRow row in dgv.Rows)
             {
                 CheckRowAuth(row);

@@ -6,9 +6,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO.Exceptions
 {
     /// <summary>
     /// A reply whose return code is a device error number (the values of the *_error_values
-    /// enums) rather than 1 (OK).
+    /// enums) rather than 1 (OK). A result error like UnknownRegisterException and
+    /// SampleModuleMissingException, so a config item the device refuses is listed as failed.
     /// </summary>
-    public class GlobalErrorNumberException : S5CommsException
+    public class GlobalErrorNumberException : S5CommsResultException
     {
         public GlobalErrorNumberException(int errorNumber) : base(Describe(errorNumber))
         {
