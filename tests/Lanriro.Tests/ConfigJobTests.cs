@@ -26,13 +26,7 @@ namespace Lanriro.Tests
 
         public ConfigJobTests(SimulatedDevices devices) { _devices = devices; }
 
-        public void Dispose()
-        {
-            // The WMI stand-in sees a device go only after it has been there for half a second.
-            Thread.Sleep(500);
-            _devices.UnplugAll();
-            _devices.Closed();
-        }
+        public void Dispose() => _devices.UnplugAll();
 
         /// <summary>
         /// The forms' background workers report back to the thread that runs the test. Mono's
