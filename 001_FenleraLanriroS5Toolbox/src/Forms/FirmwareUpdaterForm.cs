@@ -284,6 +284,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                 _allowSelection = true;
 
                 firmwareAndDeviceDetails.Items.Add(item);
+                // Windows raises ItemChecked for an item added checked; Mono does not.
+                FirmwareAndDeviceDetailsItemChecked(firmwareAndDeviceDetails, new ItemCheckedEventArgs(item));
 
                 _allowSelection = save;
             }

@@ -83,7 +83,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Controls
         /// </summary>
         private void Tb_path_TextChanged(object sender, EventArgs e)
         {
-            var rbad = new Regex(@"[\/*?""<>|]");
+            // Where the folder separator is the slash (Mono off Windows), the slash stays too.
+            var rbad = new Regex(System.IO.Path.DirectorySeparatorChar == '/' ? @"[*?""<>|]" : @"[\/*?""<>|]");
             this.tb_path.Text = rbad.Replace(this.tb_path.Text, "");
         }
 
