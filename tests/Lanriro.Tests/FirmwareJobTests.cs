@@ -7,6 +7,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Fenlera.Helium.Models;
 using Fenlera.Helium.Types.Schemas;
@@ -80,6 +81,13 @@ namespace Lanriro.Tests
             Assert.True(done());
         }
 
+        /// <summary>
+        /// Mono's WindowsFormsSynchronizationContext posts to a control of the first thread that
+        /// made one, another test class's when classes run in parallel; so background work started
+        /// after this reports back through the thread pool, and forms marshal to this thread themselves.
+        /// </summary>
+        private static void ReportThroughThreadPool() => SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+
         /// <summary>The sample module's loader memory, read as DeviceReflection's loader read handler does.</summary>
         private static byte[] SampleModuleMemory(DeviceReflection device, uint address, int length)
         {
@@ -108,6 +116,7 @@ namespace Lanriro.Tests
                 var pending = Field<ListView>(form, "firmwareAndDeviceDetails").CheckedItems.Cast<ListViewItem>().Select(i => i.SubItems[3].Text);
                 Assert.Equal(new[] { "1.24.0" }, pending);
 
+                ReportThroughThreadPool();
                 update.PerformClick();
                 Pump(() => Field<Button>(form, "closeButton").Enabled);
                 Assert.Contains("Update main module application succeeded.", log.ToString());
@@ -171,6 +180,7 @@ namespace Lanriro.Tests
                 Assert.True(form.CheckRepository());
                 Assert.Equal(2, form.AvailableUpgrades);
                 bool? succeeded = null;
+                ReportThroughThreadPool();
                 form.UploadAll(ok => succeeded = ok, (s, e) => { });
                 Pump(() => succeeded != null);
                 Assert.True(succeeded);
@@ -194,6 +204,7 @@ namespace Lanriro.Tests
                 Field<CheckBox>(form, "cbEnable").Checked = true;
 
                 // Dropped whole, as a move into the folder.
+                ReportThroughThreadPool();
                 File.Move(Save("mm.dfu", Package(2, "1.24", 1, 0x8000, image)), Path.Combine(watched, "mm.dfu"));
                 Pump(() => Directory.GetFiles(watched).Length == 0);
                 Assert.Equal(image, device.LoaderRead(0x8000, (uint)image.Length, 1));
@@ -219,13 +230,9 @@ namespace Lanriro.Tests
             Unplug(device);
         }
 
-        /// <summary>
-        /// Unplugs once the WMI stand-in has seen the device back (it polls every 250 ms), so its
-        /// removal is reported too.
-        /// </summary>
+        /// <summary>Unplugs the device, takes its closure and removes the packages.</summary>
         private void Unplug(DeviceReflection device)
         {
-            System.Threading.Thread.Sleep(600);
             _devices.UnplugAll();
             Assert.Same(device, _devices.Closed());
             Directory.Delete(_dir, true);

@@ -67,9 +67,14 @@ namespace Lanriro.Tests
             return reflection;
         }
 
-        /// <summary>Unplugs every device plugged so far.</summary>
+        /// <summary>
+        /// Unplugs every device plugged so far. The WMI stand-in's removal watcher polls every
+        /// 250 ms on its own, so a device (also one just back from a mode change) stays a little
+        /// longer first, or its removal would not be reported.
+        /// </summary>
         public void UnplugAll()
         {
+            Thread.Sleep(600);
             foreach (var device in _devices.Values)
             {
                 if (!device.HasExited) device.Kill();
