@@ -233,8 +233,7 @@ namespace Lanriro.Tests
         /// <summary>Unplugs the device, takes its closure and removes the packages.</summary>
         private void Unplug(DeviceReflection device)
         {
-            _devices.UnplugAll();
-            Assert.Same(device, _devices.Closed());
+            Assert.Same(device, Assert.Single(_devices.UnplugAll()));
             Directory.Delete(_dir, true);
         }
     }
