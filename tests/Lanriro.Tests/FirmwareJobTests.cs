@@ -53,9 +53,9 @@ namespace Lanriro.Tests
             return output.ToArray();
         }
 
-        private string Save(string name, byte[] content, string dir = null)
+        private string Save(string name, byte[] content)
         {
-            var path = Path.Combine(dir ?? _dir, name);
+            var path = Path.Combine(_dir, name);
             File.WriteAllBytes(path, content);
             return path;
         }
