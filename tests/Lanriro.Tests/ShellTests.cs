@@ -180,5 +180,26 @@ namespace Lanriro.Tests
             Fenlera.Lanriro.S5.Toolbox.Helpers.LanguageHelper.BuildLanguageMenu(menu, (s, e) => { }, true);
             Assert.Contains(menu.DropDownItems.Cast<ToolStripItem>(), i => i.Text == System.Globalization.CultureInfo.GetCultureInfo("en").DisplayName);
         }
+
+        [Fact]
+        public void OptionPagesKeepAFolderPathAndLetRecordTypesBeUnticked()
+        {
+            var config = ToolboxConfigurationSection.ToolboxConfig();
+            var before = config.AutoSave.Path;
+            using (var save = new Fenlera.Lanriro.S5.Toolbox.Forms.Controls.SaveOptionsControl())
+            using (var filter = new Fenlera.Lanriro.S5.Toolbox.Forms.Controls.RecordFilterControl())
+            {
+                save.LoadSettings();
+                var folder = Path.Combine(Path.GetTempPath(), "records");
+                ((TextBox)typeof(Fenlera.Lanriro.S5.Toolbox.Forms.Controls.SaveOptionsControl).GetField("tb_path", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(save)).Text = folder + "?";
+                save.SaveSettings();
+                Assert.Equal(folder, config.AutoSave.Path);
+                config.AutoSave.Path = before;
+
+                filter.LoadSettings();
+                var grid = (DataGridView)typeof(Fenlera.Lanriro.S5.Toolbox.Forms.Controls.RecordFilterControl).GetField("dgvFilter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(filter);
+                Assert.False(grid.Columns["Enabled"].ReadOnly);
+            }
+        }
     }
 }

@@ -121,7 +121,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Controls
             // Removes / * ? " < > | but keeps backslash and colon, so drive and folder separators
             // survive. Setting Text raises this event again, and that pass finds nothing to
             // remove.
-            Regex regex = new Regex("[\\/*?\"<>|]");
+            // Where the folder separator is the slash (Mono off Windows), the slash stays too.
+            Regex regex = new Regex(System.IO.Path.DirectorySeparatorChar == '/' ? "[*?\"<>|]" : "[\\/*?\"<>|]");
             tb_path.Text = regex.Replace(tb_path.Text, "");
             
         }
