@@ -24,6 +24,6 @@ namespace Fenlera.Helium
         /// <summary>
         /// False for null and for DBNull (a missing value in a data table).
         /// </summary>
-        public static bool IsNotNull(this object value) => !(value == null || value is DBNull);
+        public static bool IsNotNull(this object value) => !Core.Extensions.ExtensionMethods.IsNull(value);
     }
 }
