@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using Fenlera.Helium.Types.Schemas;
 
 namespace Fenlera.Lanriro.S5.Toolbox.Configuration
@@ -40,16 +39,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Configuration
         /// <summary>
         /// The columns of the records schema, first seen first.
         /// </summary>
-        private static IEnumerable<string> RecordColumns()
-        {
-            var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("Fenlera.Lanriro.S5.Toolbox.Resources.RecordsSchema.xsd");
-            if (stream == null)
-                return new string[0];
-            var records = new DataSet();
-            using (stream)
-                records.ReadXmlSchema(stream);
-            return records.Tables.Cast<DataTable>().SelectMany(t => t.Columns.Cast<DataColumn>()).Select(c => c.ColumnName).Distinct().ToList();
-        }
+        private static IEnumerable<string> RecordColumns() =>
+            Reflection.DeviceReflection.Get_EmptyRecordsDataSet().Tables.Cast<DataTable>()
+                .SelectMany(t => t.Columns.Cast<DataColumn>()).Select(c => c.ColumnName).Distinct().ToList();
 
         [ConfigurationProperty("language")]
         public LanguageConfigurationElement Language

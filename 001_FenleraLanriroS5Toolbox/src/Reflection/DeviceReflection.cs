@@ -792,7 +792,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
             };
         }
 
-        private static DataSet Get_EmptyRecordsDataSet()
+        internal static DataSet Get_EmptyRecordsDataSet()
         {
             var results = new DataSet();
             // The schema file defines the "Default" table, which the parse-failure branches below
