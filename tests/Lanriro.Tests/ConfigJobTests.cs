@@ -11,6 +11,7 @@ using Fenlera.Helium.Models.Configuration;
 using Fenlera.Helium.Types.Schemas;
 using Fenlera.Lanriro.S5.Toolbox.Forms;
 using Xunit;
+using static Lanriro.Tests.TestHelpers;
 
 namespace Lanriro.Tests
 {
@@ -39,9 +40,6 @@ namespace Lanriro.Tests
             public override void Post(SendOrPostCallback d, object state) => _posted.Enqueue(() => d(state));
             public void Run() { while (_posted.TryDequeue(out var posted)) posted(); }
         }
-
-        private static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         /// <summary>
         /// Runs a form's event handler with the test's context, which the controls it makes keep

@@ -18,6 +18,7 @@ using Fenlera.Lanriro.S5.Toolbox.Forms.Controls;
 using Fenlera.Lanriro.S5.Toolbox.Models;
 using Fenlera.Lanriro.S5.Toolbox.Reflection;
 using Xunit;
+using static Lanriro.Tests.TestHelpers;
 
 namespace Lanriro.Tests
 {
@@ -70,9 +71,6 @@ namespace Lanriro.Tests
             for (var i = 0; i < items.Length; i += 2) result[items[i] + ".Version"] = new FirmwareVersion(items[i + 1]);
             return result;
         }
-
-        private static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         /// <summary>Runs the window messages until done holds or 60 s have passed.</summary>
         private static void Pump(Func<bool> done)

@@ -12,6 +12,7 @@ using Fenlera.Lanriro.S5.Toolbox.Controllers;
 using Fenlera.Lanriro.S5.Toolbox.Forms;
 using Fenlera.Lanriro.S5.Toolbox.Forms.Controls;
 using Xunit;
+using static Lanriro.Tests.TestHelpers;
 
 namespace Lanriro.Tests
 {
@@ -25,8 +26,6 @@ namespace Lanriro.Tests
         public RecordJobTests(SimulatedDevices devices) { _devices = devices; }
 
         private void Unplug() => _devices.UnplugAll();
-
-        private static BackgroundWorker Worker() => new BackgroundWorker { WorkerReportsProgress = true };
 
         private static int Rows(DataSet records) => records.Tables.Cast<DataTable>().Sum(t => t.Rows.Count);
 

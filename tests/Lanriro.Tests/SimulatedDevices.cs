@@ -101,4 +101,13 @@ namespace Lanriro.Tests
             return dir.FullName;
         }
     }
+
+    /// <summary>What several test classes need to reach into forms and run device work.</summary>
+    internal static class TestHelpers
+    {
+        public static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+
+        public static System.ComponentModel.BackgroundWorker Worker() => new System.ComponentModel.BackgroundWorker { WorkerReportsProgress = true };
+    }
 }

@@ -10,6 +10,7 @@ using Fenlera.Helium.Types.Schemas;
 using Fenlera.Lanriro.S5.Toolbox.Forms;
 using Fenlera.Lanriro.S5.Toolbox.IO.Exceptions;
 using Xunit;
+using static Lanriro.Tests.TestHelpers;
 
 namespace Lanriro.Tests
 {
@@ -19,8 +20,6 @@ namespace Lanriro.Tests
     {
         private readonly SimulatedDevices _devices;
         public ToolJobTests(SimulatedDevices devices) { _devices = devices; }
-
-        private static BackgroundWorker Worker() => new BackgroundWorker { WorkerReportsProgress = true };
 
         private void Unplug() => _devices.UnplugAll();
 
