@@ -21,7 +21,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
     /// Turns USB serial devices from vendor 209f into connections. IDs come from a startup scan and
     /// from WMI insert events, and removal events disconnect the matching connection.
     /// </summary>
-    public partial class UsbConnectionManager : ConnectionManager
+    public class UsbConnectionManager : ConnectionManager
     {
         /// <summary>
         /// Holds full PNP device IDs waiting to be opened. Both CreateConnection and Reconnect
