@@ -154,6 +154,8 @@ namespace Lanriro.Tests
                 Click(form, "Button1_MouseClick");
                 Click(form, "Button1_MouseClick"); // precision stops at 4
                 Click(form, "Close_Button_Click");
+                // The device window's Units line follows the unit the form sets.
+                Assert.Equal("Units mg/L", Field<Label>(window, "lblUnits").Text);
             }
             Assert.Equal(mapp_alcohol_units.mgPerL, device.NewAlcoholUnit);
             Assert.Equal(4u, device.UnitPrecision);

@@ -188,7 +188,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             lblSampleFirmware.Text = Read(() => device.SampleModuleFirmwareVersion.ToString());
             lblRevision.Text = Connection.TryGet(out string revision, () => device.MainModuleHardwareRevision.ToString())
                 ? string.Format(Resources.Revision_0, revision) : Resources.Revision_Unknown;
-            lblUnits.Text = Connection.TryGet(out string units, () => device.AlcoholUnitText)
+            lblUnits.Text = Connection.TryGet(out string units, () => new Fenlera.Helium.Types.AlcoholUnit(device.NewAlcoholUnit, 0).UnitSuffix)
                 ? string.Format(Resources.Units_0, units) : Resources.Unit_Unknown;
             var info = device?.RecordInfo;
             lblRecords.Text = info != null ? string.Format(Resources.Records_0, RecordsToImport(info)) : Resources.Records_Unknown;
