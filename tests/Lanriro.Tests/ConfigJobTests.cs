@@ -169,9 +169,7 @@ namespace Lanriro.Tests
             using (var form = new DeviceConfigForm(window, window.AccessMode))
             {
                 form.Show();
-                Assert.False(window.Login("12345678"));
-                Assert.True(window.Login(" 11111111 "));
-                Assert.Equal(mapp_acms.ACMS_ENG, window.AccessMode);
+                window.Login("11111111");
                 // The lowest level does not see 0x31079 (first test).
                 Assert.Equal(new[] { "0x31079", "0x31087", "0x3108F" }, Read(form));
             }

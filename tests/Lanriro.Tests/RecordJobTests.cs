@@ -2,11 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
-using Fenlera.Helium.Services;
-using Fenlera.Helium.Services.Models;
 using Fenlera.Helium.Types.Schemas;
 using Fenlera.Lanriro.S5.Toolbox.Controllers;
 using Fenlera.Lanriro.S5.Toolbox.Forms;
@@ -44,14 +41,21 @@ namespace Lanriro.Tests
                 Assert.Equal(total, Rows(records));
                 var name = TopMenuForm.MakeValidFileName(TopMenuForm.ExpandTokens("rec_[MMSerial]_[SMFWV]", device, DateTime.Now));
                 Assert.Equal("rec_12345678_1.10.0", name);
+                // A value with a comma is quoted in the CSV.
+                records.Tables["Error"].Rows[0]["Field0Value"] = "Site 4, north";
                 for (var format = 0; format < TopMenuForm.RecordFileExtensions.Length; format++)
                     TopMenuForm.SaveRecords(records, Path.Combine(dir, name + TopMenuForm.RecordFileExtensions[format]), format, new[] { "Error" }, new[] { "RawData" });
                 var csv = File.ReadAllLines(Path.Combine(dir, name + ".csv"));
-                Assert.Contains(csv, l => l.StartsWith("2,") && l.Contains(",Error,") && l.Contains(",4660,"));
+                // One row a record, in record order across the tables.
+                Assert.Equal(Enumerable.Range((int)info.StartRecordNumber, total).Select(n => n.ToString()), csv.Skip(1).Select(l => l.Split(',')[0]));
+                Assert.Contains(csv, l => l.StartsWith("2,") && l.Contains(",Error,") && l.Contains(",\"Site 4, north\",") && l.Contains(",4660,"));
                 var filtered = File.ReadAllLines(Path.Combine(dir, name + ".Filtered.csv"));
                 Assert.Equal(csv.Length - 1, filtered.Length);
                 Assert.DoesNotContain(filtered, l => l.Contains(",Error,") || l.Contains("RawData"));
-                Assert.True(File.Exists(Path.Combine(dir, name + ".xml")) && File.Exists(Path.Combine(dir, name + ".xlsx")));
+                var xml = new DataSet();
+                xml.ReadXml(Path.Combine(dir, name + ".xml"));
+                Assert.Equal("Site 4, north", xml.Tables["Error"].Rows[0]["Field0Value"]);
+                Assert.True(File.Exists(Path.Combine(dir, name + ".xlsx")));
 
                 // Import and clear move the new-record marker past the records, restore back to the first.
                 device.NewRecordNumber = info.StartRecordNumber + info.TotalRecordNumbers;
@@ -168,10 +172,9 @@ namespace Lanriro.Tests
         }
 
         [Fact]
-        public void DrugEventLogIsFilteredByTypeAndDateAndExported()
+        public void DrugEventLogIsFilteredByTypeAndDate()
         {
             var device = _devices.Plug("rn.txt");
-            var xlsx = Path.GetTempFileName() + ".xlsx";
             try
             {
                 var records = device.FetchDrugRecords(device.RecordInfo, false, Worker(), mapp_acms.AMT);
@@ -192,21 +195,9 @@ namespace Lanriro.Tests
                     from.Value = new DateTime(2026, 2, 1);
                     Assert.Equal("Unconfirmed", Assert.Single(view.Cast<DataRowView>())["Result"]);
                 }
-
-                // The log exports its whole table as one sheet.
-                ExcelService.Save(xlsx, new[] { new ExcelSheetDatum { DataTable = records.Tables[0], SheetName = "All log records" } });
-                using (var zip = ZipFile.OpenRead(xlsx))
-                using (var sheet = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
-                {
-                    var text = sheet.ReadToEnd();
-                    Assert.Contains("Test Date", text);
-                    Assert.Contains("2026-02-01 10:00:00", text);
-                    Assert.Contains("THC", text);
-                }
             }
             finally
             {
-                File.Delete(xlsx);
                 Unplug();
             }
         }

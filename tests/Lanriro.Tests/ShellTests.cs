@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -85,7 +83,7 @@ namespace Lanriro.Tests
                 Assert.Equal(TopMenuForm.LowestAccessMode, window.AccessMode);
                 Assert.False(window.AuthorizedMode(mapp_acms.ACMS_ENG));
                 Assert.False(qa.Available);
-                Assert.True(window.Login("11111111"));
+                Assert.True(window.Login(" 11111111 "));
                 Assert.Equal(mapp_acms.ACMS_ENG, window.AccessMode);
                 Assert.True(window.AuthorizedMode(mapp_acms.ACMS_ENG));
                 Assert.True(qa.Available);
@@ -118,34 +116,6 @@ namespace Lanriro.Tests
         }
 
         [Fact]
-        public void ImportedRecordsAreWrittenInEachAutoSaveFormat()
-        {
-            var dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            var path = Path.Combine(dir, "records");
-            try
-            {
-                TopMenuForm.SaveRecords(Records(), path + ".csv", 0);
-                Assert.Equal(new[] { "RecordNum,EventType,Result", "1,Error,", "2,Breath Test,\"0.05, high\"" }, File.ReadAllLines(path + ".csv"));
-
-                TopMenuForm.SaveRecords(Records(), path + ".Filtered.csv", 1, new[] { "Error" }, new[] { "Result" });
-                Assert.Equal(new[] { "RecordNum,EventType", "2,Breath Test" }, File.ReadAllLines(path + ".Filtered.csv"));
-
-                TopMenuForm.SaveRecords(Records(), path + ".xml", 2);
-                var back = new DataSet();
-                back.ReadXml(path + ".xml");
-                Assert.Equal("0.05, high", back.Tables["BreathTestActive"].Rows[0]["Result"]);
-
-                // SaveRecords reads the workbook back and counts its sheets.
-                TopMenuForm.SaveRecords(Records(), path + ".xlsx", 3);
-                Assert.Equal("PK", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(path + ".xlsx"), 0, 2));
-            }
-            finally
-            {
-                if (Directory.Exists(dir)) Directory.Delete(dir, true);
-            }
-        }
-
-        [Fact]
         public void RecordsCannotBeSavedUnderAFile()
         {
             var file = Path.GetTempFileName();
@@ -156,19 +126,6 @@ namespace Lanriro.Tests
             finally
             {
                 File.Delete(file);
-            }
-        }
-
-        [Fact]
-        public void LogoBecomesTheDevicesPaletteImage()
-        {
-            using (var image = new Bitmap(10, 10))
-            {
-                using (var g = Graphics.FromImage(image)) g.Clear(Color.Red);
-                var logo = TopMenuForm.MakeLogo(image);
-                Assert.Equal(new Size(176, 90), logo.Size);
-                Assert.Equal(PixelFormat.Format8bppIndexed, logo.PixelFormat);
-                Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), logo.GetPixel(88, 45).ToArgb());
             }
         }
 

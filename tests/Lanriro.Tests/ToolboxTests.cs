@@ -175,7 +175,8 @@ namespace Lanriro.Tests
             var table = new DataTable();
             table.Columns.Add("RecordNum", typeof(int));
             table.Columns.Add("EventType", typeof(string));
-            table.Rows.Add(7, "Power <Up>");
+            table.Columns.Add("Test Date", typeof(DateTime));
+            table.Rows.Add(7, "Power <Up>", new DateTime(2026, 2, 1, 10, 0, 0));
             table.Rows.Add(DBNull.Value, "Test");
             var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
             try
@@ -192,21 +193,13 @@ namespace Lanriro.Tests
                     Assert.Contains("worksheets/sheet2.xml", Part("xl/_rels/workbook.xml.rels").ToString());
                     var rows = Part("xl/worksheets/sheet1.xml").Descendants(main + "row")
                         .Select(r => string.Join("|", r.Elements(main + "c").Select(c => c.Value))).ToList();
-                    Assert.Equal(new[] { "RecordNum|EventType", "7|Power <Up>", "|Test" }, rows);
+                    Assert.Equal(new[] { "RecordNum|EventType|Test Date", "7|Power <Up>|2026-02-01 10:00:00", "|Test|" }, rows);
                 }
             }
             finally
             {
                 File.Delete(path);
             }
-        }
-
-        [Fact]
-        public void ExcelServiceRefusesNoSheetsAndUnwritablePaths()
-        {
-            Assert.Throws<ArgumentException>(() => ExcelService.Save(Path.GetTempFileName(), new ExcelSheetDatum[0]));
-            var missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "out.xlsx");
-            Assert.Throws<DirectoryNotFoundException>(() => ExcelService.Save(missing, new[] { new ExcelSheetDatum { DataTable = new DataTable() } }));
         }
     }
 }

@@ -54,7 +54,6 @@ namespace Lanriro.Tests
             var power = KvfsuFunction.Map[record_types.record_type_mapp_s5_power_up];
             Assert.Equal("Default", power.Table);
             Assert.Equal("MainSerial", power.Parameters[record_keys_registers.r_key_mapp_s5_serial_number]);
-            Assert.Same(KvfsuFunction.Map, KvfsuFunction.Map);
         }
 
         [Fact]
