@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using Fenlera.Lanriro.S5.Toolbox.IO.Exceptions;
 using Fenlera.Lanriro.S5.Toolbox.Models;
@@ -32,20 +31,19 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
                 Refresh();
         }
 
-        private static IEnumerable<(PropertyInfo Property, RegisterAttribute Register)> Registers() =>
-            typeof(CopperRegisterModel).GetProperties()
-                .Select(p => (p, p.GetCustomAttribute<RegisterAttribute>()))
-                .Where(r => r.Item2 != null);
-
         public CopperRegisterModel Refresh()
         {
             var model = new CopperRegisterModel();
             _read.Clear();
-            foreach (var (property, register) in Registers())
+            foreach (var property in typeof(CopperRegisterModel).GetProperties())
             {
+                var register = property.GetCustomAttribute<RegisterAttribute>();
+                if (register == null)
+                    continue;
                 try
                 {
-                    property.SetValue(model, register.Converter.FromBytes(_device.GetBytes(register.Register), property.PropertyType));
+                    var bytes = _device.GetBytes(register.Register);
+                    property.SetValue(model, register.Converter.FromBytes(bytes, property.PropertyType));
                     _read.Add(property);
                 }
                 catch (UnknownRegisterException)
@@ -64,9 +62,13 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
         /// </summary>
         public void Write()
         {
-            foreach (var (property, register) in Registers().Where(r => _read.Contains(r.Property)))
+            foreach (var property in typeof(CopperRegisterModel).GetProperties())
             {
-                _device.SetBytes(register.Register, register.Converter.ToBytes(property.GetValue(CopperRegister)));
+                if (!_read.Contains(property))
+                    continue;
+                var register = property.GetCustomAttribute<RegisterAttribute>();
+                var bytes = register.Converter.ToBytes(property.GetValue(CopperRegister));
+                _device.SetBytes(register.Register, bytes);
             }
             if (CopperRegister.SyncDateAndTime)
                 _device.MmTime = (uint)(DateTime.Now - Epoch).TotalSeconds;

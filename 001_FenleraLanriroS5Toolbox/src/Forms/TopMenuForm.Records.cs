@@ -170,10 +170,16 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             var all = MergeRecords(tables);
             if (format == 1)
             {
-                foreach (var row in all.Rows.Cast<DataRow>().Where(r => all.Columns.Contains("EventType") && hiddenTypes?.Contains(r["EventType"] as string) == true).ToList())
-                    all.Rows.Remove(row);
-                foreach (var column in all.Columns.Cast<DataColumn>().Where(c => hiddenColumns?.Contains(c.ColumnName) == true).ToList())
-                    all.Columns.Remove(column);
+                for (var i = all.Rows.Count - 1; i >= 0; i--)
+                {
+                    if (hiddenTypes != null && all.Columns.Contains("EventType") && hiddenTypes.Contains(all.Rows[i]["EventType"] as string))
+                        all.Rows.RemoveAt(i);
+                }
+                for (var i = all.Columns.Count - 1; i >= 0; i--)
+                {
+                    if (hiddenColumns != null && hiddenColumns.Contains(all.Columns[i].ColumnName))
+                        all.Columns.RemoveAt(i);
+                }
             }
 
             bool verified;

@@ -161,8 +161,11 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         /// </summary>
         public static string MakeValidFileName(string name)
         {
-            return Path.GetInvalidFileNameChars().Concat(@"<>:""/\|?*")
-                .Aggregate(name, (current, c) => current.Replace(c, '_'));
+            foreach (var c in Path.GetInvalidFileNameChars())
+                name = name.Replace(c, '_');
+            foreach (var c in @"<>:""/\|?*")
+                name = name.Replace(c, '_');
+            return name;
         }
 
         /// <summary>

@@ -33,28 +33,46 @@ namespace Fenlera.Helium.Services
             if (data.Count == 0)
                 throw new ArgumentException("A workbook needs at least one sheet.", nameof(sheets));
             var names = SheetNames(data);
+
+            var types = new XElement(Types + "Types");
+            types.Add(new XElement(Types + "Default", new XAttribute("Extension", "rels"),
+                new XAttribute("ContentType", "application/vnd.openxmlformats-package.relationships+xml")));
+            types.Add(new XElement(Types + "Default", new XAttribute("Extension", "xml"),
+                new XAttribute("ContentType", "application/xml")));
+            types.Add(new XElement(Types + "Override", new XAttribute("PartName", "/xl/workbook.xml"),
+                new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml")));
+            var packageRelationships = new XElement(PackageRel + "Relationships");
+            packageRelationships.Add(Relationship(1, "officeDocument", "xl/workbook.xml"));
+            var workbookRelationships = new XElement(PackageRel + "Relationships");
+            var sheetList = new XElement(Main + "sheets");
+            for (var i = 0; i < data.Count; i++)
+            {
+                var part = $"worksheets/sheet{i + 1}.xml";
+                types.Add(new XElement(Types + "Override", new XAttribute("PartName", "/xl/" + part),
+                    new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml")));
+                workbookRelationships.Add(Relationship(i + 1, "worksheet", part));
+                sheetList.Add(new XElement(Main + "sheet", new XAttribute("name", names[i]),
+                    new XAttribute("sheetId", i + 1), new XAttribute(Rel + "id", $"rId{i + 1}")));
+            }
+            var workbook = new XElement(Main + "workbook", new XAttribute(XNamespace.Xmlns + "r", Rel), sheetList);
+
             using (var zip = new ZipArchive(File.Create(fileName), ZipArchiveMode.Create))
             {
-                Write(zip, "[Content_Types].xml", new XElement(Types + "Types",
-                    new XElement(Types + "Default", new XAttribute("Extension", "rels"), new XAttribute("ContentType", "application/vnd.openxmlformats-package.relationships+xml")),
-                    new XElement(Types + "Default", new XAttribute("Extension", "xml"), new XAttribute("ContentType", "application/xml")),
-                    new XElement(Types + "Override", new XAttribute("PartName", "/xl/workbook.xml"), new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml")),
-                    data.Select((s, i) => new XElement(Types + "Override", new XAttribute("PartName", $"/xl/worksheets/sheet{i + 1}.xml"),
-                        new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml")))));
-                Write(zip, "_rels/.rels", Relationships(("xl/workbook.xml", "officeDocument")));
-                Write(zip, "xl/_rels/workbook.xml.rels", Relationships(data.Select((s, i) => ($"worksheets/sheet{i + 1}.xml", "worksheet")).ToArray()));
-                Write(zip, "xl/workbook.xml", new XElement(Main + "workbook", new XAttribute(XNamespace.Xmlns + "r", Rel),
-                    new XElement(Main + "sheets", names.Select((name, i) => new XElement(Main + "sheet",
-                        new XAttribute("name", name), new XAttribute("sheetId", i + 1), new XAttribute(Rel + "id", $"rId{i + 1}"))))));
+                Write(zip, "[Content_Types].xml", types);
+                Write(zip, "_rels/.rels", packageRelationships);
+                Write(zip, "xl/_rels/workbook.xml.rels", workbookRelationships);
+                Write(zip, "xl/workbook.xml", workbook);
                 for (var i = 0; i < data.Count; i++)
                     Write(zip, $"xl/worksheets/sheet{i + 1}.xml", Sheet(data[i].DataTable));
             }
             return new FileInfo(fileName);
         }
 
-        private static XElement Relationships(params (string Target, string Type)[] targets) =>
-            new XElement(PackageRel + "Relationships", targets.Select((t, i) => new XElement(PackageRel + "Relationship",
-                new XAttribute("Id", $"rId{i + 1}"), new XAttribute("Type", DocumentType + t.Type), new XAttribute("Target", t.Target))));
+        private static XElement Relationship(int id, string type, string target)
+        {
+            return new XElement(PackageRel + "Relationship", new XAttribute("Id", $"rId{id}"),
+                new XAttribute("Type", DocumentType + type), new XAttribute("Target", target));
+        }
 
         private static XElement Sheet(DataTable table)
         {
