@@ -595,7 +595,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
 
                 Thread pidWaitThread = null;
 
-                // The copper PID is read on a pool thread so a hanging read cannot block
+                // The copper PID is read on a dedicated thread so a hanging read cannot block
                 // construction beyond the wait below. The thread is captured so the wait can watch
                 // it.
                 Task.Factory.StartNew(() =>
@@ -614,7 +614,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
                     {
                         TraceDebug.TraceMsg("cu_pid: fail. " + e.Message);
                     }
-                });
+                }, TaskCreationOptions.LongRunning);
 
                 var i = 0;
                 // At most 10 polls of 50 ms, so roughly 500 ms in all. The loop exits early once
