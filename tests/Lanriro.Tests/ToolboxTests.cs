@@ -127,6 +127,13 @@ namespace Lanriro.Tests
             Assert.Throws<InvalidFirmwareFileException>(() =>
                 new CuFirmwareUpdater(null, false, product_ids.he70, null, null).CompareApps(new[] { FileApp("") }, Device).ToList());
             Assert.Empty(new CuFirmwareUpdater(null, false, product_ids.he52, null, null).CompareApps(new[] { FileApp("MMAPP-1.5.0") }, Device));
+
+            // A file of the installed version built for another hardware revision is not offered.
+            var installed = new FirmwareUpdateAppInfo("MMAPP", "MMAPP-1.3.0", new FirmwareVersion("MMAPP-1.3.0"), FirmwareUpdateAppType.MainModuleApp) { HwRev = new HardwareVersion("X05") };
+            var otherHardware = FileApp("MMAPP-1.3.0");
+            otherHardware.HwRev = new HardwareVersion("X06");
+            var offered = new CuFirmwareUpdater(null, false, product_ids.he70, null, null).CompareApps(new[] { otherHardware }, new[] { installed }).Single();
+            Assert.False(offered.RequireUpdate || offered.OptionalUpdate);
         }
 
         private static byte[] Frame(Message request)

@@ -95,7 +95,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware
 
                         // A hardware revision mismatch cancels both flags, unless either side has
                         // no revision or IgnoreProductIdCheck is set.
-                        if ((updateRequired) && (app.HwRev != null) && (fw.HwRev != null) && (!fw.HwRev.Equals(app.HwRev)) && (!IgnoreProductIdCheck))
+                        if ((updateRequired || updateOptional) && (app.HwRev != null) && (fw.HwRev != null) && (!fw.HwRev.Equals(app.HwRev)) && (!IgnoreProductIdCheck))
                         {
                             updateRequired = false;
                             updateOptional = false;
