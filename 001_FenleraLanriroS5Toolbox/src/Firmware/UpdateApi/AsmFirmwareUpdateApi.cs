@@ -48,6 +48,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
             // OnDeviceTypeChanged.
             switch (device)
             {
+                case null:
+                    return;
                 case FenleraReflection _:
                     _mmFirmwareUpdateApi?.SetReflection(device);
                     break;
