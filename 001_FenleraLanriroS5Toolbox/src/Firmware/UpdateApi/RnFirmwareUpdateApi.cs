@@ -153,9 +153,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
 
             Thread reflectionThread = null;
             // create thread with exception handling. this will deadlock on non-init s5 otherwise.
-            Task.Factory.StartNew(() =>
+            reflectionThread = new Thread(() =>
             {
-                reflectionThread = System.Threading.Thread.CurrentThread;
                 try
                 {
                     cuPid = (product_ids)_device.GetUInt(copper_registers.cu_pid);
@@ -166,8 +165,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
                     // non init (old hardware), no copper, don't update rad
                 }
             });
+            reflectionThread.IsBackground = true;
+            reflectionThread.Start();
             // Waits at most 10 polls of 50 ms (500 ms) and leaves early once the worker thread has
-            // ended. reflectionThread stays null until the task has started.
+            // ended. reflectionThread is a dedicated thread, started before the wait begins.
             int spinWaitCounter = 0;
             while (spinWaitCounter < 500)
             {
