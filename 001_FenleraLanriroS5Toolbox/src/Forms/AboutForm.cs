@@ -9,7 +9,8 @@ using Fenlera.Lanriro.S5.Toolbox.Properties;
 namespace Fenlera.Lanriro.S5.Toolbox.Forms
 {
     /// <summary>
-    /// Closing only hides this dialog, so one instance can be shown again and again.
+    /// Closing only hides this dialog unless the application exits or Windows shuts down, so one
+    /// instance can be shown again and again.
     /// </summary>
     internal class AboutForm : Form
     {
@@ -31,6 +32,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         /// </summary>
         private void AboutFormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.ApplicationExitCall || e.CloseReason == CloseReason.WindowsShutDown)
+            {
+                return;
+            }
             Hide();
             e.Cancel = true;
         }
