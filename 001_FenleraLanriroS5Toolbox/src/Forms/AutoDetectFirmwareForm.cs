@@ -42,8 +42,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms {
             // The folder must hold at most one file. With two or more, the path is not adopted and
             // the watcher keeps watching its previous folder.
             if(files.Length < 2) { 
-                tbFirmwarePath.Text = folderBrowserDialog1.SelectedPath;
-                fileSystemWatcher1.Path = folderBrowserDialog1.SelectedPath;
+                tbFirmwarePath.Text = path;
+                fileSystemWatcher1.Path = path;
                 lbReselect.Text = "";
             } else { 
                 lbReselect.Text = "Please select a folder with less than 2 files.";
