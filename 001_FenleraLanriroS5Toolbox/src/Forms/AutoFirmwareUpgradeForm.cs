@@ -127,8 +127,11 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                         {
                             // Type 3 packages compare against MainModuleFirmwareVersion instead of
                             // the legacy version seeded above.
-                            upgrades.Remove(file.ModuleType);
-                            upgrades.Add(DfuModuleType.MainModuleApp, new UpgradeItem(null, MainWindow.Reflection.MainModuleFirmwareVersion));
+                            if (upgrades[file.ModuleType].Path == null)
+                            {
+                                upgrades.Remove(file.ModuleType);
+                                upgrades.Add(DfuModuleType.MainModuleApp, new UpgradeItem(null, MainWindow.Reflection.MainModuleFirmwareVersion));
+                            }
 
                             //If this an APP + FPGA package - check if newer
                             UpgradeItem existing = upgrades[file.ModuleType];
