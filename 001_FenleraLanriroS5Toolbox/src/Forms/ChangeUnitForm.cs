@@ -82,7 +82,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             // the preview and the precision buttons inactive.
             selectedMeasure = measureList.Find(x => x.Unit == MainWindow.Reflection.NewAlcoholUnit);
             // For the value 1, "F" and "N" give the same text, e.g. "1.00" at precision 2.
-            lblPreview.Text = (1).ToString("F" + MainWindow.Reflection.UnitPrecision) + " " + selectedMeasure.UnitSuffix;
+            if (selectedMeasure != null)
+            {
+                lblPreview.Text = (1).ToString("F" + MainWindow.Reflection.UnitPrecision) + " " + selectedMeasure.UnitSuffix;
+            }
         }
 
         private void ListBox1_SelectedValueChanged(object sender, EventArgs e)
