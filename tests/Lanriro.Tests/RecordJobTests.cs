@@ -194,6 +194,16 @@ namespace Lanriro.Tests
                     from.Checked = true;
                     from.Value = new DateTime(2026, 2, 1);
                     Assert.Equal("Unconfirmed", Assert.Single(view.Cast<DataRowView>())["Result"]);
+
+                    // Records read later, all dated after the first set, are shown too.
+                    var later = records.Copy();
+                    foreach (DataTable table in later.Tables)
+                        foreach (DataColumn column in table.Columns)
+                            if (column.DataType == typeof(DateTime))
+                                foreach (DataRow row in table.Rows)
+                                    if (row[column] is DateTime date) row[column] = date.AddYears(1);
+                    log.SetRecords(later);
+                    Assert.Equal(3, Assert.IsType<DataView>(Find<DataGridView>(log, "gridLog").DataSource).Count);
                 }
             }
             finally

@@ -265,6 +265,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Controls
 
             try
             {
+                this.filterStartDate.ValueChanged -= this.FilterStartDate_ValueChanged;
+                this.filterEndDate.ValueChanged -= this.FilterEndDate_ValueChanged;
+
                 this.recordTypeFilterDropdown.DisplayMember = "Text";
                 this.recordTypeFilterDropdown.ValueMember = "Value";
 
@@ -288,6 +291,11 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Controls
                 this.filterEndDate.Enabled = hasRecords;
                 if (hasRecords)
                 {
+                    // Cross limits left from a previous data set are widened first so the new
+                    // limits always fit.
+                    this.filterStartDate.MaxDate = DateTimePicker.MaximumDateTime;
+                    this.filterEndDate.MinDate = DateTimePicker.MinimumDateTime;
+
                     // Order matters: a DateTimePicker throws if Value falls outside
                     // MinDate..MaxDate. Each picker's own limit and value are set first, and only
                     // then the cross limits, which by then contain the current values.
@@ -322,11 +330,15 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Controls
                     this.gridLog.Columns["__raw"].Visible = showRaw;
                 }
             }
-            catch (Exception)
+            catch (Exception exception)
             {
+                MessageBox.Show(this, exception.Message, "Loading log records"
+                                , MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
+                this.filterStartDate.ValueChanged += this.FilterStartDate_ValueChanged;
+                this.filterEndDate.ValueChanged += this.FilterEndDate_ValueChanged;
                 this.recordTypeFilterDropdown.ResumeLayout();
                 this.gridLog.ResumeLayout();
             }
