@@ -127,9 +127,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Controls
             worker.ProgressChanged += handler;
 
             // Worker events are raised on the thread that started it, which is the UI thread when
-            // called from the form. If DoWork throws, reading e.Result rethrows and complete is
-            // not called.
-            worker.RunWorkerCompleted += (sender, e) => complete((bool)e.Result);
+            // called from the form. If DoWork throws, complete is called with false.
+            worker.RunWorkerCompleted += (sender, e) => complete(e.Error == null && (bool)e.Result);
 
             worker.DoWork += (sender, e) =>
             {
