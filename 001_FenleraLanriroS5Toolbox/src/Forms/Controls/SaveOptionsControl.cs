@@ -91,10 +91,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Controls
             }
            
             tokenDialog.StartPosition = FormStartPosition.Manual;
-            Point pos = this.Location;
+            Point pos = btn_tokens.Parent.PointToScreen(Point.Empty);
             pos.X += btn_tokens.Right;
             pos.Y += btn_tokens.Top;
-            tokenDialog.DesktopLocation = pos;
+            tokenDialog.Location = pos;
 			
             tokenDialog.Show();
             tokenDialog.BringToFront();
