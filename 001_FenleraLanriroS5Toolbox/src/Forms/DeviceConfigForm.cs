@@ -199,7 +199,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
             busy.RunWorkerCompleted += delegate (object isender, RunWorkerCompletedEventArgs ie)
             {
-                SetCfgFile(ie.Result as ConfigFile);
+                SetCfgFile(ie.Error == null && !ie.Cancelled ? ie.Result as ConfigFile : null);
                 SetEnabled(true);
             };
 
