@@ -155,5 +155,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Editors
         public string Value { get; set; }
 
         #endregion Public Properties
+
+        public override string ToString()
+        {
+            return this.Text;
+        }
     }
 }
