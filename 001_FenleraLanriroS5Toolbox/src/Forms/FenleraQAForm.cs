@@ -183,9 +183,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             var days_diff =expirydate-datetoday;
             var totalflight= caldate - days_diff;
             // The register values are in seconds, so dividing by 86400 and rounding up gives whole
-            // days. Example: CalFlightTime 300000 and CalDate minus UtcClock 100000 leave 200000
-            // s, which is 2.31 days and is returned as 3.
-            var hour_to_next_cal=(uint)System.Math.Ceiling((decimal) (totalflight) / 86400);
+            // days. Example: CalDate minus UtcClock 200000 s is 2.31 days and is returned as 3.
+            var hour_to_next_cal=(uint)System.Math.Ceiling((decimal) (days_diff) / 86400);
             return hour_to_next_cal;
         }
         private bool testAS35472019(DeviceReflection reflect)
@@ -340,9 +339,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                 new XRect(x + full_width / 12, y, 9 * full_width / 12, h), format);
             gfx.DrawString("Result:_________", tx_font, XBrushes.Black,
                 new XRect(x + 10.5 * full_width / 12, y, full_width / 12, h), XStringFormats.Center);
-            if(empty) return;
-            // When filled, passive_list needs at least two entries, or the index throws
-            // ArgumentOutOfRangeException.
+            if(empty || passive_list.Count < 2) return;
+            // When filled, the value is drawn only if passive_list has at least two entries.
             gfx.DrawString(passive_list[passive_list.Count-2], btx_font, XBrushes.Black,
                 new XRect(x + 11 * full_width / 12, y, full_width / 12, h), XStringFormats.Center);
 
@@ -357,7 +355,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                 new XRect(x + full_width / 12, y, 9 * full_width / 12, h), format);
             gfx.DrawString("Result:_________", tx_font, XBrushes.Black,
                 new XRect(x + 10.5 * full_width / 12, y, full_width / 12, h), XStringFormats.Center);
-            if(empty) return;
+            if(empty || passive_list.Count < 2) return;
             gfx.DrawString(passive_list[passive_list.Count-1], btx_font, XBrushes.Black,
                 new XRect(x + 11 * full_width / 12, y, full_width / 12, h), XStringFormats.Center);
 
@@ -383,8 +381,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             if (empty) return;
             // Values are placed right to left over the underscores in the line above: Count-1 goes
             // under Zero 3, working down to Count-6 under Result 1. The fractional twelfths are
-            // tuned to that label text, so changing the text means moving these positions. When
-            // filled, standard_list needs at least six entries.
+            // tuned to that label text, so changing the text means moving these positions. The
+            // values are drawn only if standard_list has at least six entries.
+            if (standard_list.Count >= 6)
+            {
             gfx.DrawString(standard_list[standard_list.Count-1], btx_font, XBrushes.Black,
                 new XRect(x + 10.2 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
             gfx.DrawString(standard_list[standard_list.Count-2], btx_font, XBrushes.Black,
@@ -399,6 +399,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
            
             gfx.DrawString(standard_list[standard_list.Count-6], btx_font, XBrushes.Black,
                 new XRect(x + 2.05 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
+            }
 
             gfx.DrawString(baroPressure.ToString(), btx_font, XBrushes.Black, new XRect(x + 3.6 * full_width / 12, y, full_width / 12, h), XStringFormats.Center);
             gfx.DrawString(Math.Round(ethanol,4).ToString(), btx_font, XBrushes.Black, new XRect(x + 5.4 * full_width / 12, y, full_width / 12, h), XStringFormats.Center);
