@@ -24,9 +24,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             InitializeComponent();
             this.PrefixText = "QA Mate";
 
-            if (checkSMattached())
+            if (checkSMattached() && (form = getForm()) != null)
             {
-                form = getForm();
                 initTimeZone();
                 DisplayDeviceDetails();
                 checkDeviceCalResults();
@@ -53,9 +52,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                     return;
                 }
                 ClearQAMateForm();
-                if (checkSMattached())
+                if (checkSMattached() && (form = getForm()) != null)
                 {
-                    form = getForm();
                     initTimeZone();
                     DisplayDeviceDetails();
                     // Restored before the device checks so that the gas comparison below can reuse
@@ -551,7 +549,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
         private void rbButtonYes_CheckedChanged(object sender, EventArgs e)
         {
-            form.buttonPass = true;
+            form.buttonPass = ((RadioButton)sender).Checked;
             checkButton.Enabled = checkExportReady();
         }
 
@@ -595,7 +593,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
         private void rbBeepYes_CheckedChanged(object sender, EventArgs e)
         {
-            form.BeepPass = true;
+            form.BeepPass = ((RadioButton)sender).Checked;
             checkButton.Enabled = checkExportReady();
         }
     }
