@@ -17,6 +17,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Helpers
     {
         private string _directory;
         private bool _enabled;
+        private bool _includeSubdirectories;
         private ICollection<string> _fileExtensions = new[] { ".dfu", ".zip" }; 
         private ICollection<string> _files;
         private IObservable<FileSystemEventArgs> _observable;
@@ -25,9 +26,11 @@ namespace Fenlera.Lanriro.S5.Toolbox.Helpers
         
         public bool IncludeSubdirectories
         {
-            get => _watcher?.IncludeSubdirectories ?? false;
+            get => _includeSubdirectories;
             set
             {
+                _includeSubdirectories = value;
+
                 EnsureWatcher();
 
                 _watcher.IncludeSubdirectories = value;
@@ -167,7 +170,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Helpers
             _watcher = _watcher ?? new FileSystemWatcher
             {
                 EnableRaisingEvents = false,
-                IncludeSubdirectories = false,
+                IncludeSubdirectories = _includeSubdirectories,
                 NotifyFilter = NotifyFilters.LastWrite
             };
         }
