@@ -26,6 +26,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Helpers
             };
 
             _icon.BalloonTipClosed += OnBalloonTipClosed;
+            _icon.BalloonTipClicked += OnBalloonTipClosed;
         }
 
         public void AddNotification(string title, string text, ToolTipIcon icon = ToolTipIcon.Info)
