@@ -277,7 +277,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
             msg(60, "Verifying new firmware");
             var res = SampleModuleLoaderRead(block.DestAddress, block.DestLength, block.Encoding, SubProgressHandler(handler, 60, 90));
             // True only when no byte of the readback differs from the image.
-            if (!res.Where((t, i) => t != block.BinData[i]).Any())
+            if (!block.BinData.Where((t, i) => t != res[i]).Any())
                 return true;
             msg(0, "Firmware verification failed");
             return false;
