@@ -125,7 +125,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                     }
 
                     if (deadReflections.Count > 0)
-                        Context.Post(OnDisconnection, deadReflections);
+                        PostToContext(OnDisconnection, deadReflections);
                 }
                 finally
                 {
@@ -145,7 +145,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
             }
 
             if (allConnectedReflections.Count > 0)
-                Context.Post(OnDisconnection, allConnectedReflections);
+                PostToContext(OnDisconnection, allConnectedReflections);
         }
 
         protected abstract Connection CreateConnection();
@@ -173,7 +173,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                 }
 
                 if (deadReflections.Count > 0)
-                    Context.Post(OnDisconnection, deadReflections);
+                    PostToContext(OnDisconnection, deadReflections);
             });
         }
 
@@ -192,6 +192,14 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
 
             foreach (var reflection in reflections)
                 ReflectionClosed?.Invoke(reflection);
+        }
+
+        private void PostToContext(SendOrPostCallback callback, object state)
+        {
+            if (Context != null)
+                Context.Post(callback, state);
+            else
+                callback(state);
         }
 
         private static void OnFirmwareUpdate(object reflection)
@@ -252,7 +260,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                     //ignored
                 }
                 Waiter.Set();
-                Context.Post(OnFirmwareUpdate, connection.Reflection);
+                PostToContext(OnFirmwareUpdate, connection.Reflection);
             }
             return firmwareSucceeded;
         }
@@ -287,7 +295,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                 Trace.WriteLine("Release Firmware Upload");
                 try { connection.SetSampleModuleMode(DeviceMode.ApplicationMode); } catch (Exception) {/*ignored*/}
                 Waiter.Set();
-                Context.Post(OnFirmwareUpdate, connection.Reflection);
+                PostToContext(OnFirmwareUpdate, connection.Reflection);
             }
             return firmwareSucceeded;
         }
@@ -328,7 +336,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                     //ignored
                 }
                 Waiter.Set();
-                Context.Post(OnFirmwareUpdate, connection.Reflection);
+                PostToContext(OnFirmwareUpdate, connection.Reflection);
             }
             return firmwareSucceeded;
         }
@@ -349,7 +357,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                 ActiveConnections.Remove(pair.Key);
                 if (connection.Reflection != null)
                 {
-                    Context.Post(OnDisconnection, new List<DeviceReflection> { connection.Reflection });
+                    PostToContext(OnDisconnection, new List<DeviceReflection> { connection.Reflection });
                     return;
                 }
             }
@@ -390,7 +398,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                     //ignored
                 }
                 Waiter.Set();
-                Context.Post(OnFirmwareUpdate, connection.Reflection);
+                PostToContext(OnFirmwareUpdate, connection.Reflection);
             }
             return firmwareSucceeded;
         }
