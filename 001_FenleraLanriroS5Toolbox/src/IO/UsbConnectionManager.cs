@@ -227,20 +227,20 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
             if (shouldImmediateDisconnect)
                 _mDevicesCurrentlyBeingReconnected.Add(deviceId);
 
-            if (mode != null)
-            {
-                connection.SetUInt(mapp_registers.MAPP_DEVICE_MODE, (uint)mode);
-                if (shouldImmediateDisconnect)
-                {
-                    // The Waiter gate stays held from here until the finally block, so
-                    // TakeOwnership blocks while the device drops and comes back.
-                    Waiter.WaitOne();
-                    ImmediateDisconnect(connection);
-                }
-            }
-
             try
             {
+                if (mode != null)
+                {
+                    connection.SetUInt(mapp_registers.MAPP_DEVICE_MODE, (uint)mode);
+                    if (shouldImmediateDisconnect)
+                    {
+                        // The Waiter gate stays held from here until the finally block, so
+                        // TakeOwnership blocks while the device drops and comes back.
+                        Waiter.WaitOne();
+                        ImmediateDisconnect(connection);
+                    }
+                }
+
                 // One-shot 10 s timer (AutoReset false), so Enabled turns false once it elapses.
                 // The same timer bounds both the disconnect wait and the reconnect wait, giving
                 // them a shared 10 s budget. Choosing Retry starts another 10 s.
