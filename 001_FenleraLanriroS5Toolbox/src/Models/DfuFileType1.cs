@@ -40,7 +40,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Models
                     break;
             }
             Targets.Add(product_ids.S5BAS);
-            FirmwareVersion = new FirmwareVersion((ushort)(header[index++] + (header[index++] << 8) + (header[index++] << 8) + (header[index++] << 8)));
+            FirmwareVersion = new FirmwareVersion((ushort)(header[index++] + (header[index++] << 8) + (header[index++] << 16) + (header[index++] << 24)));
 
             // The record length is little-endian at bytes 16 to 19.
             var byteCount = (uint)(header[index++] + (header[index++] << 8)) + ((uint)header[index++] << 16) + ((uint)header[index] << 24);
