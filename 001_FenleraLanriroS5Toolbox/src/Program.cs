@@ -193,9 +193,10 @@ namespace Fenlera.Lanriro.S5.Toolbox
             foreach (DirectoryInfo subDirectory in directory.GetDirectories()) subDirectory.Delete(true);
         }
         /// <summary>
-        /// Both handlers only write to the console. An AppDomain-level unhandled exception still
-        /// ends the process. UI-thread exceptions caught through ThreadException let the message
-        /// loop carry on.
+        /// Both handlers write to the console, and the ThreadException handler also shows the
+        /// error and offers to close the program. An AppDomain-level unhandled exception still
+        /// ends the process. Otherwise UI-thread exceptions caught through ThreadException let
+        /// the message loop carry on.
         /// </summary>
         private static void OnUnhandledException(object sender, UnhandledExceptionEventArgs args)
         {
@@ -205,6 +206,10 @@ namespace Fenlera.Lanriro.S5.Toolbox
         public static void OnApplicationThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
         {
             Console.WriteLine(@"An Application.ThreadException occurred:" + Environment.NewLine + e.Exception.Message);
+            if (MessageBox.Show(e.Exception.Message + "\n\nAn unexpected error occurred. The program may be in an inconsistent state. Would you like to close the program?", @"Unexpected Error", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.Yes)
+            {
+                Exit();
+            }
         }
         public static void CopyVersionInfoToClipboard()
         {
