@@ -187,6 +187,14 @@ namespace Lanriro.Tests
         }
 
         [Fact]
+        public void Hh3AdminPermissionsLeaveTheDefaultTableAlone()
+        {
+            var item = new UInt32ConfigItem((int)MicroRegisters.HFDATA_SERIAL_NUMBER_HH3_REGID, null);
+            Assert.False(item.PermRdUserAdminHh3);
+            Assert.True(item.PermRdUserAdmin);
+        }
+
+        [Fact]
         public void FirmwareVersionsParseAndOrder()
         {
             Assert.Equal("1.2.0-RC3", new FirmwareVersion("1.2.RC3").ToString());

@@ -21,7 +21,11 @@ namespace Fenlera.Helium.Models.Configuration
         /// level and the second sets the write level. "none" appears only as a write level. How
         /// each level expands into per-role flags is decided by ConfigItemData.
         /// </summary>
-        private static readonly Dictionary<MicroRegisters, ConfigItemData> DefaultConfigItemData = new Dictionary<MicroRegisters, ConfigItemData>
+        private static readonly Dictionary<MicroRegisters, ConfigItemData> DefaultConfigItemData = BuildConfigItemData();
+
+        private static Dictionary<MicroRegisters, ConfigItemData> BuildConfigItemData()
+        {
+            return new Dictionary<MicroRegisters, ConfigItemData>
         {
             // System Status
             {MicroRegisters.SYSTEM_STATUS_REGID, new ConfigItemData("RND", "none")},
@@ -407,6 +411,7 @@ namespace Fenlera.Helium.Models.Configuration
             {MicroRegisters.HFDATA_STACK_SENSOR_MAX_AMBIENT_TEMPERATURE_VARIANCE_HH3_REGID, new ConfigItemData("UserAdmin", "UserAdmin")},
             {MicroRegisters.HFDATA_STACK_SENSOR_MAX_HOT_TEMPERATURE_RISE_HH3_REGID, new ConfigItemData("UserAdmin", "UserAdmin")},
         };
+        }
 
         private static Dictionary<MicroRegisters, ConfigItemData> _mHh3ConfigItemData;
         private static Dictionary<MicroRegisters, ConfigItemData> Hh3ConfigItemData
@@ -417,9 +422,9 @@ namespace Fenlera.Helium.Models.Configuration
                 // lock is taken, so two threads arriving first can each build it.
                 if (_mHh3ConfigItemData != null) return _mHh3ConfigItemData;
 
-                // This makes a new dictionary with the same keys and the same value entries as
-                // DefaultConfigItemData. Admin access is then adjusted entry by entry below.
-                _mHh3ConfigItemData = new Dictionary<MicroRegisters, ConfigItemData>(DefaultConfigItemData);
+                // This makes a new dictionary with the same keys as DefaultConfigItemData and its
+                // own value entries. Admin access is then adjusted entry by entry below.
+                _mHh3ConfigItemData = BuildConfigItemData();
 
                 foreach (var pair in _mHh3ConfigItemData)
                 {
