@@ -59,10 +59,10 @@ namespace Fenlera.Helium.Models.Decoders
 
         public static uint Decode(ref DataRow dr, byte[] data, uint idx, LogRecordSettings recSettings)
         {
-            // Each prompt index is 3 bits in a nibble, so two bytes hold four prompts; unlike the
-            // other overload, no bound is checked against the list length.
+            // Each prompt index is 3 bits in a nibble, so two bytes hold four prompts; as in the
+            // other overload, an index past the list length gives an empty string.
             uint val = (uint)(data[idx] & 0x07);
-            if (val != 0)
+            if (val != 0 && val <= recSettings.Prompts.Prompts[0].Items.Length)
             {
                 dr["Prompt0"] = recSettings.Prompts.Prompts[0].Items[val - 1];
             }
@@ -72,7 +72,7 @@ namespace Fenlera.Helium.Models.Decoders
             }
 
             val = (uint)((data[idx] >> 4) &0x07);
-            if (val != 0)
+            if (val != 0 && val <= recSettings.Prompts.Prompts[1].Items.Length)
             {
                 dr["Prompt1"] = recSettings.Prompts.Prompts[1].Items[val - 1];
             }
@@ -82,7 +82,7 @@ namespace Fenlera.Helium.Models.Decoders
             }
 
             val = (uint)(data[idx+1] & 0x07);
-            if (val != 0)
+            if (val != 0 && val <= recSettings.Prompts.Prompts[2].Items.Length)
             {
                 dr["Prompt2"] = recSettings.Prompts.Prompts[2].Items[val - 1];
             }
@@ -92,7 +92,7 @@ namespace Fenlera.Helium.Models.Decoders
             }
 
             val = (uint)((data[idx+1] >> 4) &0x07);
-            if (val != 0)
+            if (val != 0 && val <= recSettings.Prompts.Prompts[3].Items.Length)
             {
                 dr["Prompt3"] = recSettings.Prompts.Prompts[3].Items[val - 1];
             }
