@@ -232,6 +232,8 @@ namespace Lanriro.Tests
             // 500 µg/L of breath at 2272.7:1 is 0.11364 g/100 mL of blood: display rounding cuts, the static table rounds.
             Assert.Equal("0.113", UnitConverter.ConvertFromUgl(500, new AlcoholUnit(mapp_alcohol_units.mapp_alcohol_unit_g_100ml, 3), roundings.ROUND_AT_DISPLAY, ratio));
             Assert.Equal("0.114", UnitConverter.ConvertFromUgl(500, new AlcoholUnit(mapp_alcohol_units.mapp_alcohol_unit_g_100ml, 3), roundings.ROUND_AT_STATIC_TABLE, ratio));
+            // 290 µg/L is 0.29 mg/L, which display rounding keeps whole.
+            Assert.Equal("0.29", UnitConverter.ConvertFromUgl(290, new AlcoholUnit(mapp_alcohol_units.mapp_alcohol_unit_mg_l, 2), roundings.ROUND_AT_DISPLAY, ratio));
         }
     }
 }

@@ -44,8 +44,8 @@ namespace Fenlera.Helium.Models.Decoders
 
         private static double Truncate(double val, int fractionalDigits)
         {
-            double mult = Math.Pow(10, fractionalDigits);
-            return Math.Truncate(val * mult) / mult;
+            decimal mult = (decimal)Math.Pow(10, fractionalDigits);
+            return (double)(Math.Truncate((decimal)val * mult) / mult);
         }
     }
 }
