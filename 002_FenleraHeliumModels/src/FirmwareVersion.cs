@@ -161,8 +161,8 @@ namespace Fenlera.Helium.Models
 
         public int GetRCValue()
         {
-            // Groups that did not match return an empty string, and the empty rc_num case falls
-            // through to int.Parse.
+            // Groups that did not match return an empty string, and the empty rc_num case
+            // returns 0.
             string rcNum = ExtractGroup(fenlera_regex, "rc_num");
             if (rcNum.IsNull())
             {
@@ -475,8 +475,16 @@ namespace Fenlera.Helium.Models
         public override int GetHashCode()
         {
             // Forcing the low byte to 0xFF when rc is 0 keeps release hashes apart from rc 0
-            // packing. Throws FormatException for hash builds, since the numeric getters fail.
-            uint legacyFW = ToLegacyInt();
+            // packing. Hash builds, where the numeric getters fail, hash their sha instead.
+            uint legacyFW;
+            try
+            {
+                legacyFW = ToLegacyInt();
+            }
+            catch (FormatException)
+            {
+                return GetSha().GetHashCode();
+            }
             if (GetRCValue() == 0)
             {
                 legacyFW |= 0xFF;
@@ -493,7 +501,8 @@ namespace Fenlera.Helium.Models
                 throw new ArgumentException("Compared Object is not of FirmwareVersion");
             }
             var other = obj as FirmwareVersion;
-            // Equal is checked after "<", so unordered pairs that are not Equal return 1.
+            // Equal is checked after "<"; unordered pairs that are not Equal are ordered by their
+            // canonical strings.
             if (this < other)
             {
                 return -1;
@@ -502,7 +511,11 @@ namespace Fenlera.Helium.Models
             {
                 return 0;
             }
-            return 1;
+            else if (this > other)
+            {
+                return 1;
+            }
+            return Math.Sign(String.CompareOrdinal(_canonicalString, other._canonicalString));
         }
     }
 
