@@ -26,9 +26,9 @@ namespace Fenlera.Helium.Models
 
         public override string ToString()
         {
-            // Minor and subMinor are shown only when non-zero, so "X05.00.03" prints as "X05.03".
+            // Minor is shown when minor or subMinor is non-zero, and subMinor only when non-zero.
             string version = String.Format("X{0:D2}", _major);
-            if (_minor > 0)
+            if (_minor > 0 || _subMinor > 0)
             {
                 version += String.Format(".{0:D2}", _minor);
             }

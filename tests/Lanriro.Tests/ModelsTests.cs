@@ -217,7 +217,7 @@ namespace Lanriro.Tests
         {
             var version = new HardwareVersion("X05.02.03");
             Assert.Equal((uint)(5 << 10 | 2 << 5 | 3), version.ToUInt());
-            Assert.Equal("X05.03", new HardwareVersion(5 << 10 | 3).ToString());
+            Assert.Equal("X05.00.03", new HardwareVersion(5 << 10 | 3).ToString());
             Assert.Equal(version, new HardwareVersion(version.ToUInt()));
             Assert.True(new HardwareVersion("X05.10") > version);
             Assert.Throws<ApplicationException>(() => new HardwareVersion("5.2"));
