@@ -96,7 +96,7 @@ namespace Fenlera.Helium.Models.Logging
                 }
                 // The value type comes from the converter's generic base argument, so
                 // LogColumnDateConverter gives DateTime? and no converter gives string.
-                return ColumnValue.Create(ConverterType?.BaseType?.GenericTypeArguments[0] ?? typeof(string), outValue, Order, comment);
+                return ColumnValue.Create(ConverterType?.BaseType?.GenericTypeArguments.FirstOrDefault() ?? typeof(string), outValue, Order, comment);
             }
             catch (Exception)
             {
