@@ -87,8 +87,8 @@ namespace Fenlera.Helium.Models.Parsers
         /// </summary>
         public static void Parse(byte[] data, ref uint recordNumber, ref DataSet dataset, ref DataRow dataRow, ref string table, ref LogRecordSettings recordSettings)
         {
-            // Only ApplicationException, KeyNotFoundException and NullReferenceException are
-            // turned into a "Default"/"Unknown" row. Every other exception is swallowed, and the
+            // Only ApplicationException, KeyNotFoundException, NullReferenceException and
+            // ArgumentException are turned into a "Default"/"Unknown" row. Every other exception is swallowed, and the
             // code after the try then writes into whatever dataRow already held.
             try
             {
@@ -378,7 +378,7 @@ namespace Fenlera.Helium.Models.Parsers
             {
                 // The fallback row needs a "Default" table in the dataset. If it is missing, the
                 // exception escapes from inside the catch.
-                if (ex is ApplicationException || ex is KeyNotFoundException || ex is NullReferenceException)
+                if (ex is ApplicationException || ex is KeyNotFoundException || ex is NullReferenceException || ex is ArgumentException)
                 {
                     table = "Default";
                     dataRow = dataset.Tables[table].NewRow();
