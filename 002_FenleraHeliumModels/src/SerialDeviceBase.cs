@@ -69,8 +69,21 @@ namespace Fenlera.Helium.Models
 			DeviceInfo = deviceInfo ?? throw new ArgumentNullException(nameof(deviceInfo));
 			// Connected and Disconnected are raised only from this status change, so Close alone
 			// never raises Disconnected.
-			DeviceInfo.StatusChanged += args =>
+			AttachStatusHandler(DeviceInfo);
+
+			// Runs after the handler is attached, so OnInitialize in a subclass sees a fully wired
+			// DeviceInfo.
+			Initialize();
+		}
+
+
+		void AttachStatusHandler(SerialDeviceInfo info)
+		{
+			info.StatusChanged += args =>
 			{
+				if (!ReferenceEquals(info, DeviceInfo))
+					return;
+
 				if (args.Device.Status == ConnectionStatus.Connected)
 				{
 					OnConnected();
@@ -80,10 +93,6 @@ namespace Fenlera.Helium.Models
 					OnDisconnected();
 				}
 			};
-
-			// Runs after the handler is attached, so OnInitialize in a subclass sees a fully wired
-			// DeviceInfo.
-			Initialize();
 		}
 
 
@@ -174,6 +183,8 @@ namespace Fenlera.Helium.Models
 		/// </summary>
 		protected SerialDeviceBase SetDeviceInfo(SerialDeviceInfo deviceInfo)
 		{
+			if (deviceInfo != null && !ReferenceEquals(deviceInfo, DeviceInfo))
+				AttachStatusHandler(deviceInfo);
 			DeviceInfo = deviceInfo;
 			Initialize();
 
