@@ -529,6 +529,8 @@ namespace Fenlera.Helium.Types
                 // Only the body is handed to the native reader. The format byte is never part of
                 // the key/value stream.
                 IntPtr keyValueHandle = InitKeyValue(bytes, bytes.Length);
+                try
+                {
                 // Reads pairs until GetNextKeyValue reports that none are left.
                 while (true)
                 {
@@ -567,8 +569,12 @@ namespace Fenlera.Helium.Types
                         recordType = (record_types)System.BitConverter.ToUInt32(keyValues[MicroRegisters.r_key_record_type], 0);
                     }
                 }
-                // Reached only when the loop ends normally.
+                }
+                finally
+                {
+                // Runs whether the loop ends normally or throws.
                 ReleaseKeyValue(keyValueHandle);
+                }
                 // A stream that parsed fully but had no record-type key is reported as
                 // record_type_unknown. A null recordType instead means the input was empty or
                 // parsing threw.
