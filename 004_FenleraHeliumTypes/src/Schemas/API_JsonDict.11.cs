@@ -264,7 +264,7 @@ namespace Fenlera.Helium.Types.Schemas
         {
             get
             {
-                return new Dictionary<mapp_bt_connect_modes, string> { { mapp_bt_connect_modes.mapp_bt_connect_mode_pending, "Pending" }, { mapp_bt_connect_modes.mapp_bt_connect_mode_anticipated, "Pending" } };
+                return new Dictionary<mapp_bt_connect_modes, string> { { mapp_bt_connect_modes.mapp_bt_connect_mode_pending, "Pending" }, { mapp_bt_connect_modes.mapp_bt_connect_mode_anticipated, "Anticipated" } };
             }
         }
         public static Dictionary<mapp_bt_connect_roles, string> mapp_bt_connect_role_Descriptions

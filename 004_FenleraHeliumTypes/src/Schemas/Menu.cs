@@ -356,7 +356,7 @@ namespace Fenlera.Helium.Types.Schemas {
         [global::System.ComponentModel.Description("Pending")]
         mapp_bt_connect_mode_pending = 0,
 
-        [global::System.ComponentModel.Description("Pending")]
+        [global::System.ComponentModel.Description("Anticipated")]
         mapp_bt_connect_mode_anticipated = 1,
     }
     
