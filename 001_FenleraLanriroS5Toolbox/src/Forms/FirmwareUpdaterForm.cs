@@ -712,12 +712,12 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                 _model.AppendDebugStatus += AppendDebugStatus;
                 _model.SetSampleModuleAppProgress += SetSampleModuleAppProgress;
                 _model.SetTotalProgress += SetTotalProgress;
-                // Managing and the reset/eth0 option are R&D only. onlyBetaReleasesAllowed is set
+                // Empty SemVers and blank tags are allowed to R&D only. allowIncompatAppConfig is set
                 // for every mode except none.
-                var allowManage = MainWindow.AccessMode == mapp_acms.rd;
-                var enableResetToSelfAndSetEth0Ip = MainWindow.AccessMode == mapp_acms.rd;
-                var onlyBetaReleasesAllowed = MainWindow.AccessMode != mapp_acms.none;
-                _controller = new FirmwareUpdaterController(_model, MainWindow.Reflection, allowManage, enableResetToSelfAndSetEth0Ip, Tick, IdleRatio, onlyBetaReleasesAllowed);
+                var allowEmptySemVer = MainWindow.AccessMode == mapp_acms.rd;
+                var allowBlankTag = MainWindow.AccessMode == mapp_acms.rd;
+                var allowIncompatAppConfig = MainWindow.AccessMode != mapp_acms.none;
+                _controller = new FirmwareUpdaterController(_model, MainWindow.Reflection, allowEmptySemVer, allowBlankTag, Tick, IdleRatio, allowIncompatAppConfig);
                 _controller.ConnectionChanged += ControllerOnConnectionChanged;
                 _controller.DeviceTypeChanged += (sender, args) =>
                 {
