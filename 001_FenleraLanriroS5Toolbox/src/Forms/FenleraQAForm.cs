@@ -177,22 +177,20 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             //return value in days.
             var expirydate= reflect.GetUInt(MicroRegisters.CalDate);
             var datetoday=reflect.GetUInt(MicroRegisters.UtcClock);
-            var caldate=reflect.GetUInt(MicroRegisters.CalFlightTime);
-            // All three register values are uint, so each subtraction wraps around to a large
-            // value instead of going negative when the right-hand value is the larger one.
-            var days_diff =expirydate-datetoday;
-            var totalflight= caldate - days_diff;
+            var calflighttime=reflect.GetUInt(MicroRegisters.CalFlightTime);
+            // The register values are uint, so the subtraction wraps around to a large value
+            // instead of going negative when UtcClock is past CalDate.
+            var seconds_to_next_cal =expirydate-datetoday;
             // The register values are in seconds, so dividing by 86400 and rounding up gives whole
             // days. Example: CalDate minus UtcClock 200000 s is 2.31 days and is returned as 3.
-            var hour_to_next_cal=(uint)System.Math.Ceiling((decimal) (days_diff) / 86400);
-            return hour_to_next_cal;
+            return (uint)System.Math.Ceiling((decimal) (seconds_to_next_cal) / 86400);
         }
         private bool testAS35472019(DeviceReflection reflect)
         {
-            var rmeassure =reflect.GetBytes(MicroRegisters.FastResponseMode);
+            var fast_response =reflect.GetBytes(MicroRegisters.FastResponseMode);
             // A null register read counts as not compliant, which ticks 1997 and "Does not
             // comply". Any non-zero 32-bit value counts as compliant.
-            return rmeassure==null?false:BitConverter.ToInt32(rmeassure,0)!=0;
+            return fast_response==null?false:BitConverter.ToInt32(fast_response,0)!=0;
         }
         public void write_device_type(XGraphics gfx,int x,int y, bool empty)
         {
@@ -385,20 +383,20 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             // values are drawn only if standard_list has at least six entries.
             if (standard_list.Count >= 6)
             {
-            gfx.DrawString(standard_list[standard_list.Count-1], btx_font, XBrushes.Black,
-                new XRect(x + 10.2 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
-            gfx.DrawString(standard_list[standard_list.Count-2], btx_font, XBrushes.Black,
-                new XRect(x + 8.65 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
-            gfx.DrawString(standard_list[standard_list.Count-3], btx_font, XBrushes.Black,
-                new XRect(x + 6.85 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
-            gfx.DrawString(standard_list[standard_list.Count-4], btx_font, XBrushes.Black,
-                new XRect(x + 5.30 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
+                gfx.DrawString(standard_list[standard_list.Count-1], btx_font, XBrushes.Black,
+                    new XRect(x + 10.2 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
+                gfx.DrawString(standard_list[standard_list.Count-2], btx_font, XBrushes.Black,
+                    new XRect(x + 8.65 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
+                gfx.DrawString(standard_list[standard_list.Count-3], btx_font, XBrushes.Black,
+                    new XRect(x + 6.85 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
+                gfx.DrawString(standard_list[standard_list.Count-4], btx_font, XBrushes.Black,
+                    new XRect(x + 5.30 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
             
-            gfx.DrawString(standard_list[standard_list.Count-5], btx_font, XBrushes.Black,
-                new XRect(x + 3.57 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
+                gfx.DrawString(standard_list[standard_list.Count-5], btx_font, XBrushes.Black,
+                    new XRect(x + 3.57 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
            
-            gfx.DrawString(standard_list[standard_list.Count-6], btx_font, XBrushes.Black,
-                new XRect(x + 2.05 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
+                gfx.DrawString(standard_list[standard_list.Count-6], btx_font, XBrushes.Black,
+                    new XRect(x + 2.05 * full_width / 12, y + h, full_width / 12, h), XStringFormats.Center);
             }
 
             gfx.DrawString(baroPressure.ToString(), btx_font, XBrushes.Black, new XRect(x + 3.6 * full_width / 12, y, full_width / 12, h), XStringFormats.Center);
@@ -419,7 +417,6 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
         private void write_device_check_2019(XGraphics gfx, int x, int y, bool empty)
         {
-            var rect = new XRect(x, y, full_width, h);
             gfx.DrawRectangle(pen, XBrushes.Gray, x, y, full_width / 12, h);
             gfx.DrawRectangle(pen, x + full_width / 12, y, full_width * 11 / 12, h);
             gfx.DrawString("1", btx_font, XBrushes.Black, new XRect(x, y, full_width / 12, h), XStringFormats.Center);
@@ -439,7 +436,6 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
         private void write_log_clear(XGraphics gfx, int x, int y, bool empty)
         {
-            var rect = new XRect(x, y, full_width, h);
             gfx.DrawRectangle(pen, XBrushes.Gray, x, y, full_width / 12, h);
             gfx.DrawRectangle(pen, x + full_width / 12, y, full_width * 11 / 12, h);
             gfx.DrawString("2", btx_font, XBrushes.Black, new XRect(x, y, full_width / 12, h), XStringFormats.Center);
@@ -609,10 +605,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         /// </summary>
         private void write_the_rest(XGraphics gfx, int x, int y)
         {
-            XStringFormat nextlinefirmat = new XStringFormat();
+            XStringFormat right_aligned_format = new XStringFormat();
             
-            nextlinefirmat.Alignment = XStringAlignment.Far;
-            nextlinefirmat.LineAlignment = XLineAlignment.Center;
+            right_aligned_format.Alignment = XStringAlignment.Far;
+            right_aligned_format.LineAlignment = XLineAlignment.Center;
             var yes_box = new XRect(x + 5 * full_width / 6, y, full_width / 12, h);
             var No_box = new XRect(x + 11 * full_width / 12, y, full_width / 12, h);
             var S_no = new XRect(x, y, full_width / 12, h);
@@ -657,9 +653,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                 // Items 4 to 7 get a note right-aligned inside the same box as the task text.
                 // These numbers must be updated if qc_tasks is reordered.
                 if(i>=4 && i<=6)
-                    gfx.DrawString("(Write NA if HH3) ", tx_font, XBrushes.Black, msg_box, nextlinefirmat);
+                    gfx.DrawString("(Write NA if HH3) ", tx_font, XBrushes.Black, msg_box, right_aligned_format);
                 else if(i==7)
-                    gfx.DrawString("(Write NA if HH3 & HH4) ", tx_font, XBrushes.Black, msg_box, nextlinefirmat);
+                    gfx.DrawString("(Write NA if HH3 & HH4) ", tx_font, XBrushes.Black, msg_box, right_aligned_format);
                 _y += h;
             }
 
