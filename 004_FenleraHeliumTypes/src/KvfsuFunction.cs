@@ -531,49 +531,49 @@ namespace Fenlera.Helium.Types
                 IntPtr keyValueHandle = InitKeyValue(bytes, bytes.Length);
                 try
                 {
-                // Reads pairs until GetNextKeyValue reports that none are left.
-                while (true)
-                {
-                    int key;
-                    IntPtr ptrData;
-                    int outputBuffer;
-                    // key, ptrData and outputBuffer are meaningful only when the call returns
-                    // true.
-                    if (!GetNextKeyValue(keyValueHandle, out key, out ptrData, out outputBuffer)) break;
-                    byte[] parsedData = null;
-                    // A null pointer or a zero size still records the key, but with a null value.
-                    // A key that appears with no payload can therefore be told apart from a key
-                    // that does not appear at all.
-                    if (ptrData != IntPtr.Zero && outputBuffer != 0)
+                    // Reads pairs until GetNextKeyValue reports that none are left.
+                    while (true)
                     {
-                        parsedData = new byte[outputBuffer];
-                        // The bytes are copied into a managed array before ReleaseKeyValue, so the
-                        // returned values do not depend on native memory after the handle is
-                        // released.
-                        Marshal.Copy(ptrData, parsedData, 0, outputBuffer);
+                        int key;
+                        IntPtr payloadPtr;
+                        int payloadLength;
+                        // key, payloadPtr and payloadLength are meaningful only when the call returns
+                        // true.
+                        if (!GetNextKeyValue(keyValueHandle, out key, out payloadPtr, out payloadLength)) break;
+                        byte[] parsedData = null;
+                        // A null pointer or a zero size still records the key, but with a null value.
+                        // A key that appears with no payload can therefore be told apart from a key
+                        // that does not appear at all.
+                        if (payloadPtr != IntPtr.Zero && payloadLength != 0)
+                        {
+                            parsedData = new byte[payloadLength];
+                            // The bytes are copied into a managed array before ReleaseKeyValue, so the
+                            // returned values do not depend on native memory after the handle is
+                            // released.
+                            Marshal.Copy(payloadPtr, parsedData, 0, payloadLength);
+                        }
+                        // Dictionary.Add throws on a repeated key. The catch below swallows that
+                        // exception, so reading stops at the second occurrence and the earlier pairs
+                        // are kept.
+                        keyValues.Add((MicroRegisters)key, parsedData);
+                        // The record type is taken from the body's own record-type key, separately
+                        // from the leading format byte. The two values are returned independently and
+                        // are not compared.
+                        if (key == (int)MicroRegisters.r_key_record_type)
+                        {
+                            // Reads the first four bytes in machine byte order. On little-endian x86,
+                            // bytes 05 00 00 00 give 5. A payload shorter than four bytes, or a null
+                            // payload, throws; the exception is swallowed and recordType stays null.
+                            // If the key appears more than once, Add fails before this line runs
+                            // again.
+                            recordType = (record_types)System.BitConverter.ToUInt32(keyValues[MicroRegisters.r_key_record_type], 0);
+                        }
                     }
-                    // Dictionary.Add throws on a repeated key. The catch below swallows that
-                    // exception, so reading stops at the second occurrence and the earlier pairs
-                    // are kept.
-                    keyValues.Add((MicroRegisters)key, parsedData);
-                    // The record type is taken from the body's own record-type key, separately
-                    // from the leading format byte. The two values are returned independently and
-                    // are not compared.
-                    if (key == (int)MicroRegisters.r_key_record_type)
-                    {
-                        // Reads the first four bytes in machine byte order. On little-endian x86,
-                        // bytes 05 00 00 00 give 5. A payload shorter than four bytes, or a null
-                        // payload, throws; the exception is swallowed and recordType stays null.
-                        // If the key appears more than once, Add fails before this line runs
-                        // again.
-                        recordType = (record_types)System.BitConverter.ToUInt32(keyValues[MicroRegisters.r_key_record_type], 0);
-                    }
-                }
                 }
                 finally
                 {
-                // Runs whether the loop ends normally or throws.
-                ReleaseKeyValue(keyValueHandle);
+                    // Runs whether the loop ends normally or throws.
+                    ReleaseKeyValue(keyValueHandle);
                 }
                 // A stream that parsed fully but had no record-type key is reported as
                 // record_type_unknown. A null recordType instead means the input was empty or
