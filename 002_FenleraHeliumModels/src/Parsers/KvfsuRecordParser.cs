@@ -24,7 +24,7 @@ namespace Fenlera.Helium.Models.Parsers
             TemperatureLog temperatureLog;
             // Starts from the library default partition ratio. A LOG_AU register in the record
             // replaces it before any conversion.
-            double AU_DEFAULT = LibAlcohol.DEFAULT_PARTITION_RATIO_AU;
+            double partitionRatio = LibAlcohol.DEFAULT_PARTITION_RATIO_AU;
             // Drops the header byte before the body goes to the key/value reader. An empty array
             // makes the length -1, so the allocation throws.
             var newData = new byte[data.Length - 1];
@@ -55,7 +55,7 @@ namespace Fenlera.Helium.Models.Parsers
             // throws first, the release is skipped.
             KvfsuFunction.ReleaseKeyValue(iter);
             if (registers.ContainsKey(record_keys_registers.LOG_AU))
-                AU_DEFAULT = BitConverter.ToSingle(registers[record_keys_registers.LOG_AU], 0);
+                partitionRatio = BitConverter.ToSingle(registers[record_keys_registers.LOG_AU], 0);
             // A gun temperature alone does not complete a sample. ALCOHOL_TRUE_QUANTITATIVE must
             // also be present, or the indexer throws KeyNotFoundException.
             if (registers.ContainsKey(record_keys_registers.LOG_GUN_TEMP))
@@ -67,7 +67,7 @@ namespace Fenlera.Helium.Models.Parsers
                 var displayAlUnit = new AlcoholUnit(mapp_alcohol_units.Mg_L, 10u);
                 var measuredTemp = (double)BitConverter.ToSingle(registers[record_keys_registers.LOG_GUN_TEMP], 0);
                 var displayAlcohol = Convert.ToDouble(UnitConverter.ConvertFromUgl(alcoholUg, displayAlUnit,
-                    recSettings.DisplayRounding, AU_DEFAULT));
+                    recSettings.DisplayRounding, partitionRatio));
                 // The sample is tagged with SampleSerial from the settings, not from this record.
                 // The caller must have parsed an earlier record that set it.
                 temperatureLog = new TemperatureLog(recSettings.SampleSerial, measuredTemp, displayAlcohol);
@@ -88,8 +88,9 @@ namespace Fenlera.Helium.Models.Parsers
         public static void Parse(byte[] data, ref uint recordNumber, ref DataSet dataset, ref DataRow dataRow, ref string table, ref LogRecordSettings recordSettings)
         {
             // Only ApplicationException, KeyNotFoundException, NullReferenceException and
-            // ArgumentException are turned into a "Default"/"Unknown" row. Every other exception is swallowed, and the
-            // code after the try then writes into whatever dataRow already held.
+            // ArgumentException are turned into a "Default"/"Unknown" row. Every other exception
+            // is swallowed, and the code after the try then writes into whatever dataRow already
+            // held.
             try
             {
                 // Get the record with header removed
@@ -240,7 +241,7 @@ namespace Fenlera.Helium.Models.Parsers
                         var testCount = 0u;
                         // Partition ratio used by the alcohol and calibration decoders. It is
                         // overridden by LOG_AU when present.
-                        var atUG = LibAlcohol.DEFAULT_PARTITION_RATIO_AU;
+                        var partitionRatio = LibAlcohol.DEFAULT_PARTITION_RATIO_AU;
                         if (registers.ContainsKey(record_keys_registers.LOG_TEST_SUCCESS_COUNT))
                         {
                             testSuccessCount = BitConverter.ToUInt32(registers[record_keys_registers.LOG_TEST_SUCCESS_COUNT], 0);
@@ -299,7 +300,7 @@ namespace Fenlera.Helium.Models.Parsers
                             hasTestCount = true;
                         }
                         if (registers.ContainsKey(record_keys_registers.LOG_AU))
-                            atUG = BitConverter.ToSingle(registers[record_keys_registers.LOG_AU], 0);
+                            partitionRatio = BitConverter.ToSingle(registers[record_keys_registers.LOG_AU], 0);
                         // Stays 0 when the record has no humidity correction register.
                         var humidityCorrectionFactor = 0u;
                         if (registers.ContainsKey(record_keys_registers.SENSOR_HUMIDITY_CORRECTION_FACTOR))
@@ -312,7 +313,7 @@ namespace Fenlera.Helium.Models.Parsers
                             case record_types.LEGACY_TRUE_ALCOHOL:
                             case record_types.LEGACY_ALCOHOL_DISPLAY_SUCCESS:
                             case record_types.LEGACY_ALCOHOL_DISPLAY_FAIL:
-                                AlcoholDecoder.DecodeAlcoholTrueQuant(ref dataRow, BitConverter.ToSingle(registers[record_keys_registers.ALCOHOL_TRUE_QUANTITATIVE], 0), atUG, humidityCorrectionFactor, 
+                                AlcoholDecoder.DecodeAlcoholTrueQuant(ref dataRow, BitConverter.ToSingle(registers[record_keys_registers.ALCOHOL_TRUE_QUANTITATIVE], 0), partitionRatio, humidityCorrectionFactor, 
                                     hasTestCounts, testSuccessCount, testPassCount, testFailCount, testFailOverCalCount, hasSensorData, accelTemp, bodyTemp, operatorNumber, hasOverCalLimits, 
                                     timeoutLimitRpm, overCalLimitPpm, overCalLimitPercent, hasTestCount, testCount, recordSettings);
                                 break;
@@ -326,13 +327,13 @@ namespace Fenlera.Helium.Models.Parsers
                             case record_types.LEGACY_ALCOHOL_DISPLAY_COMPLETE:
                             case record_types.LEGACY_UNCORRECTED_WARNING:
                                 AlcoholDecoder.DecodeAlcoholAdjustedQuant(ref dataRow, BitConverter.ToSingle(registers[record_keys_registers.ALCOHOL_TRUE_QUANTITATIVE], 0),
-                                    BitConverter.ToSingle(registers[record_keys_registers.ALCOHOL_ADJUSTED_QUANTITATIVE], 0), atUG, humidityCorrectionFactor,
+                                    BitConverter.ToSingle(registers[record_keys_registers.ALCOHOL_ADJUSTED_QUANTITATIVE], 0), partitionRatio, humidityCorrectionFactor,
                                     hasTestCounts, testSuccessCount, testPassCount, testFailCount, testFailOverCalCount, hasSensorData, accelTemp, bodyTemp, operatorNumber, hasOverCalLimits,
                                     timeoutLimitRpm, overCalLimitPpm, overCalLimitPercent, hasTestCount, testCount, recordSettings);
                                 break;
                             case record_types.LEGACY_SENSOR_CALIBRATION_LOG:
                                 CalibrationDecoder.DecodeCalibration(ref dataRow, BitConverter.ToUInt32(registers[record_keys_registers.LOG_SENSOR_SERIAL], 0),
-                                    BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_DEVIATION], 0), BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_SLOPE], 0), atUG,
+                                    BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_DEVIATION], 0), BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_SLOPE], 0), partitionRatio,
                                     BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_INTERCEPT], 0), recordSettings);
                                 break;
                             // A missing or undecodable actual-cal-group register is tolerated and
@@ -349,7 +350,7 @@ namespace Fenlera.Helium.Models.Parsers
                                     actualCalDGT = "";
                                 }
                                 CalibrationDecoder.DecodeCalTTT(ref dataRow, BitConverter.ToUInt32(registers[record_keys_registers.LOG_SENSOR_SERIAL], 0),
-                                    BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_DEVIATION], 0), BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_SLOPE], 0), atUG,
+                                    BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_DEVIATION], 0), BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_SLOPE], 0), partitionRatio,
                                     BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_INTERCEPT], 0), actualCalDGT, BitConverter.ToUInt32(registers[record_keys_registers.CALIBRATION_TTT_RESULT], 0),
                                     BitConverter.ToSingle(registers[record_keys_registers.CALIBRATION_TGT_TEMP], 0), recordSettings);
                                 break;
@@ -679,17 +680,17 @@ namespace Fenlera.Helium.Models.Parsers
                                 // XOR with 0x16200 equals subtraction here, because the register
                                 // is already known to lie in that range.
                                 var offset = (int)register ^ 0x16200;
-                                var drugId = offset.ToString("X2")[0].ToString().ToInt() + 1;
-                                var offsetSecond = offset.ToString("X2")[1].ToString().ToInt();
-                                var drugHeadesr = new string[5] { "none", "cutoff", "result", "status", "error" };
+                                var drugSlot = offset.ToString("X2")[0].ToString().ToInt() + 1;
+                                var fieldIndex = offset.ToString("X2")[1].ToString().ToInt();
+                                var drugFieldNames = new string[5] { "none", "cutoff", "result", "status", "error" };
                                 // A field digit from 5 to F falls outside the five headers, and
                                 // the indexing throws IndexOutOfRangeException. That exception is
                                 // not caught by this method.
-                                parameterName = string.Format("drug_{0}_{1}", drugId, drugHeadesr[(int)offsetSecond]);
+                                parameterName = string.Format("drug_{0}_{1}", drugSlot, drugFieldNames[fieldIndex]);
 
                                 // Field 0 ("none") matches no case, so it is named but no value is
                                 // stored.
-                                switch (offsetSecond)
+                                switch (fieldIndex)
                                 {
                                     case 1:
                                         results[parameterName] = ColumnValue.Create(
