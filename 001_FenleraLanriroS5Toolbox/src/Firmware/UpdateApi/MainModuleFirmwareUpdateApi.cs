@@ -51,13 +51,12 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
 
             try
             {
-                FirmwareVersion mainMainVer = new FirmwareVersion((UInt64)_device.GetUInt((Enum)mapp_registers.mapp_version_id));
+                FirmwareVersion loaderVersion = new FirmwareVersion((UInt64)_device.GetUInt((Enum)mapp_registers.mapp_version_id));
                 HardwareVersion hwVer = new HardwareVersion((UInt64)_device.GetUInt((Enum)mapp_registers.g2_hardware_version));
 
                 // The loader entry uses the mapp_version_id value both as its display string and
                 // as its semantic version.
-                string mmLdrVersion = mainMainVer.ToString();
-                FirmwareVersion mmLdrSemVersion = mainMainVer;
+                string mmLdrVersion = loaderVersion.ToString();
 
                 string copperSoftwareName = null;
                 string copperSoftwareVersion = null;
@@ -78,7 +77,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
                 FirmwareUpdateAppInfo mmBldrApp = new FirmwareUpdateAppInfo(
                     "MMLDR",
                     mmLdrVersion,
-                    mmLdrSemVersion,
+                    loaderVersion,
                     FirmwareUpdateAppType.MainModuleBootloader,
                     0)
                 {
@@ -135,17 +134,17 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
                         if (TryGet(out mmAppVer, () => _device.GetUInt((Enum)MicroRegisters.g2_firmware_version)))
                         {
                             FirmwareVersion mmappVerSem = new FirmwareVersion((UInt64)mmAppVer);
-                            string mmLdrVersion;
+                            string mmAppLabel;
                             // Major 1 with minor and RC both 255 is the invalid marker. The entry
                             // is then labelled "<pid hex>-<version>".
                             if (mmappVerSem.GetMajor() == 1 && mmappVerSem.GetMinor() == 255 && mmappVerSem.GetRCValue() == 255)
                             {
                                 // invalid
-                                mmLdrVersion = String.Format("{0}-{1}", GetPidAsHexString(mmPid), mmappVerSem);
+                                mmAppLabel = String.Format("{0}-{1}", GetPidAsHexString(mmPid), mmappVerSem);
 
                                 FirmwareUpdateAppInfo mmApp = new FirmwareUpdateAppInfo(
                                     "MMAPP",
-                                    mmLdrVersion,
+                                    mmAppLabel,
                                     mmappVerSem,
                                     FirmwareUpdateAppType.MainModuleApp,
                                     0);

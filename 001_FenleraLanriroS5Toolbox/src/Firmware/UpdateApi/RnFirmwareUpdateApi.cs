@@ -279,17 +279,17 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
                     }
 
                     FirmwareUpdateAppType appType = (i == 0) ? FirmwareUpdateAppType.SampleModuleBootloader : FirmwareUpdateAppType.SampleModuleApp;
-                    string appLabelNull = null;
-                    string appVersionNull = null;
-                    SoftwareTag softwareTagNull = null;
+                    string copperSoftwareName = null;
+                    string copperSoftwareVersion = null;
+                    SoftwareTag packageSoftwareTag = null;
 
                     // Package strings are read only for entries with ok integrity; otherwise they
                     // stay null.
                     if (integrityCheck)
                     {
-                        appLabelNull = _device.GetUtf8String(copper_registers.cu_package_product_string);
-                        appVersionNull = _device.GetUtf8String(copper_registers.cu_package_product_version);
-                        softwareTagNull = SoftwareTag.TryParseOrNull(appVersionNull);
+                        copperSoftwareName = _device.GetUtf8String(copper_registers.cu_package_product_string);
+                        copperSoftwareVersion = _device.GetUtf8String(copper_registers.cu_package_product_version);
+                        packageSoftwareTag = SoftwareTag.TryParseOrNull(copperSoftwareVersion);
                     }
 
                     // An empty version falls back to the label before it is parsed.
@@ -302,9 +302,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
                         appType, 
                         appIntegrity)
                     {
-                        CopperSoftwareVersion = appLabelNull,
-                        CopperSoftwareTag = appVersionNull,
-                        SoftwareTag = softwareTagNull
+                        CopperSoftwareVersion = copperSoftwareName,
+                        CopperSoftwareTag = copperSoftwareVersion,
+                        SoftwareTag = packageSoftwareTag
                     };
 
                     retApps.Add(app);
