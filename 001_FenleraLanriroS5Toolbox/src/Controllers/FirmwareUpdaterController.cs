@@ -292,7 +292,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
         /// <summary>
         /// Check that the configuration on the device matches the one the firmware expects
         /// </summary>
-        private void CheckForSoftwareConfigIncompatiblity(FirmwareUpdateAppInfo app)
+        private void CheckForSoftwareConfigIncompatibility(FirmwareUpdateAppInfo app)
         {
             // if the firmware to update to does not have a configuration specified, no need to check anything.
             if (app.File == null || app.File.SoftwareConfigId.Equals(""))
@@ -322,9 +322,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
                 throw new ApplicationException("Device configuration is not compatible with firmware update.");
         }
 
-        private void SetTotalProgress(int percentComplet)
+        private void SetTotalProgress(int percentComplete)
         {
-            _model.OnSetTotalProgress(percentComplet);
+            _model.OnSetTotalProgress(percentComplete);
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
                         {
                             // Runs before any write, so an incompatible configuration stops the
                             // sample module update before it starts.
-                            CheckForSoftwareConfigIncompatiblity(app);
+                            CheckForSoftwareConfigIncompatibility(app);
 
                             var appsToUpdate = new List<FirmwareUpdateAppInfo>();
 

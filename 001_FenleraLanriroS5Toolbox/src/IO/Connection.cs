@@ -302,7 +302,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                 msg(10, "Checking compatibility");
                 var fwVer = new FirmwareVersion(GetUInt(asm_app_registers.ASM_APP_REG_FIRMWARE_VERSION));
 
-                if (!CheckCompatiblity(file, pid, fwVer, null, handler))
+                if (!CheckCompatibility(file, pid, fwVer, null, handler))
                     return false;
             }
 
@@ -365,7 +365,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                 msg(10, "Checking Compatibility");
             var fwVer = new FirmwareVersion(GetUInt(ASM_LDR_REG_FIRMWARE_VERSION));
 
-            if (!CheckCompatiblity(file, pid, fwVer, hwVer, handler))
+            if (!CheckCompatibility(file, pid, fwVer, hwVer, handler))
                 return false;
 
             msg(20, "Switching Sample Module to Bootloader Mode");
@@ -408,7 +408,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                 var pid = (product_ids)GetUInt(MAPP_REG_PRODUCT_ID);
                 var fwVer = new FirmwareVersion(GetUInt(MAPP_REG_FIRMWARE_VERSION));
 
-                if (!CheckCompatiblity(file, pid, fwVer, null, handler))
+                if (!CheckCompatibility(file, pid, fwVer, null, handler))
                     return false;
             }
 
@@ -430,7 +430,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
             var fwVer = new FirmwareVersion(GetUInt(MAPP_REG_BOOT_FIRMWARE_VERSION));
             var hwRev = new HardwareVersion(GetUInt(MAPP_REG_BOOT_HARDWARE_VERSION));
 
-            if (!CheckCompatiblity(file, pid, fwVer, hwRev, handler))
+            if (!CheckCompatibility(file, pid, fwVer, hwRev, handler))
                 return false;
 
             return MainModuleEraseWriteVerifyBlocks(file.DataBlocks, SubProgressHandler(handler, 30, 100)) && SetMainModuleMode(DeviceMode.ApplicationMode);
@@ -440,12 +440,12 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
         /// Each mismatch asks the user, and Yes overrides it. A file with no hardware version
         /// matches every hardware revision.
         /// </summary>
-        private bool CheckCompatiblity(DfuFileBase file, product_ids mmpid, FirmwareVersion fwv, HardwareVersion hwRev, ProgressChangedEventHandler handler)
+        private bool CheckCompatibility(DfuFileBase file, product_ids productId, FirmwareVersion fwv, HardwareVersion hwRev, ProgressChangedEventHandler handler)
         {
             var msg = SetMessageHandler(handler);
 
             // Check product id
-            if (!file.Targets.Contains(mmpid) &&
+            if (!file.Targets.Contains(productId) &&
                 !ConfirmContinue(
                     "Image file product targets is not compatible with device, continue?",
                     "Product mismatch"))
