@@ -50,10 +50,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
             _connection = connection;
             Manager = manager;
 
-            var pidValue = (int)pid;
-            // These four raw product ids mark the family and decide the default of
+            // These four product ids mark the family and decide the default of
             // ShowDruglizerEventLog.
-            if (pidValue == 1537 || pidValue == 1540 || pidValue == 1541 || pidValue == 1544)
+            if (pid == product_ids.PRODUCT_ID_DRUGLIZER_LEONARDO_P1 || pid == product_ids.PRODUCT_ID_DRUGLIZER_LEONARDO_B1
+                || pid == product_ids.PRODUCT_ID_DRUGLIZER_LEONARDO_P1_SAMPLE || pid == product_ids.PRODUCT_ID_DRUGLIZER_LEONARDO_COMBINED)
             {
                 IsDruglizerLe5Family = true;
             }
@@ -150,7 +150,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
         /// </summary>
         public virtual List<AlcoholUnit> SupportedUnits
         {
-            get { return new List<AlcoholUnit> { new AlcoholUnit(mapp_alcohol_unit_legacys.percentBAC), new AlcoholUnit(mapp_alcohol_unit_legacys.percentBACDec), new AlcoholUnit(mapp_alcohol_unit_legacys.gPerL), new AlcoholUnit(mapp_alcohol_unit_legacys.mgPer100mL), new AlcoholUnit(mapp_alcohol_unit_legacys.mgPer210L), new AlcoholUnit(mapp_alcohol_unit_legacys.mlPerL), new AlcoholUnit(mapp_alcohol_unit_legacys.BrAC), new AlcoholUnit(mapp_alcohol_unit_legacys.mgAclPer100mL), new AlcoholUnit(mapp_alcohol_unit_legacys.mgAclPer210L), new AlcoholUnit(mapp_alcohol_unit_legacys.percentBrACDec), new AlcoholUnit(mapp_alcohol_unit_legacys.NaAcl), new AlcoholUnit(mapp_alcohol_unit_legacys.gAclPerL), new AlcoholUnit(mapp_alcohol_unit_legacys.ngAclPerL), new AlcoholUnit((mapp_alcohol_unit_legacys)13) }; }
+            get { return new List<AlcoholUnit> { new AlcoholUnit(mapp_alcohol_unit_legacys.percentBAC), new AlcoholUnit(mapp_alcohol_unit_legacys.percentBACDec), new AlcoholUnit(mapp_alcohol_unit_legacys.gPerL), new AlcoholUnit(mapp_alcohol_unit_legacys.mgPer100mL), new AlcoholUnit(mapp_alcohol_unit_legacys.mgPer210L), new AlcoholUnit(mapp_alcohol_unit_legacys.mlPerL), new AlcoholUnit(mapp_alcohol_unit_legacys.BrAC), new AlcoholUnit(mapp_alcohol_unit_legacys.mgAclPer100mL), new AlcoholUnit(mapp_alcohol_unit_legacys.mgAclPer210L), new AlcoholUnit(mapp_alcohol_unit_legacys.percentBrACDec), new AlcoholUnit(mapp_alcohol_unit_legacys.NaAcl), new AlcoholUnit(mapp_alcohol_unit_legacys.gAclPerL), new AlcoholUnit(mapp_alcohol_unit_legacys.ngAclPerL), new AlcoholUnit(mapp_alcohol_unit_legacys.mapp_alcohol_unit_legacy_g_dl) }; }
         }
 
         public virtual List<AlcoholUnit> NewSupportedUnits
@@ -550,15 +550,15 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
                 // The raw version string wins when it is non-empty. If either string read throws,
                 // the legacy numeric register is used, and if that also fails the text "ERROR", so
                 // this method never throws.
-                var preRelease = ((FirmwareVersion)new FirmwareVersion(GetUtf8String(mapp_registers.MM_FIRMWARE_VERSION_STRING))).ToString();
-                var raw = ((FirmwareVersion) new FirmwareVersion(GetUtf8String(mapp_registers.MM_FIRMWARE_VERSION_STRING_RAW))).ToString();
+                var preRelease = new FirmwareVersion(GetUtf8String(mapp_registers.MM_FIRMWARE_VERSION_STRING)).ToString();
+                var raw = new FirmwareVersion(GetUtf8String(mapp_registers.MM_FIRMWARE_VERSION_STRING_RAW)).ToString();
                 retVal = string.IsNullOrEmpty(raw) ? preRelease : raw;
             }
             catch (Exception)
             {
                 try
                 {
-                    retVal = ((FirmwareVersion)new FirmwareVersion(GetUInt(mapp_registers.MM_FIRMWARE_VERSION))).ToString();
+                    retVal = new FirmwareVersion(GetUInt(mapp_registers.MM_FIRMWARE_VERSION)).ToString();
                 }
                 catch (Exception)
                 {
@@ -814,20 +814,20 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
             // 250 and new 100, it is 150, fetched as 100 records from pointer 100 and then 50 from
             // pointer 200. It assumes NewRecordNumber is not past StartRecordNumber +
             // TotalRecordNumbers.
-            var downloadedRecords_length = info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber;
+            var recordsRemaining = info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber;
 
             var rawRecords = new List<byte[]>();
 
-            while (downloadedRecords_length > 0)
+            while (recordsRemaining > 0)
             {
                 try
                 {
-                    var recordsToGet = Math.Min(100, downloadedRecords_length);
+                    var recordsToGet = Math.Min(100, recordsRemaining);
                     rawRecords.AddRange(_connection.GetLogRecords(currentTransferPointer, recordsToGet));
                     // The pointer always advances by a full 100. Only the last request can be
                     // shorter, so no records are skipped.
                     currentTransferPointer += 100;
-                    downloadedRecords_length -= Math.Min(downloadedRecords_length, 100);
+                    recordsRemaining -= Math.Min(recordsRemaining, 100);
                 }
                 catch (Exception)
                 {
@@ -852,18 +852,18 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
             var currentTransferPointer = info.NewRecordNumber;
 
 
-            var downloadedRecords_length = info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber;
+            var recordsRemaining = info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber;
 
             var rawRecords = new List<byte[]>();
 
-            while (downloadedRecords_length > 0)
+            while (recordsRemaining > 0)
             {
                 try
                 {
-                    var recordsToGet = Math.Min(100, downloadedRecords_length);
+                    var recordsToGet = Math.Min(100, recordsRemaining);
                     rawRecords.AddRange(_connection.GetLogRecords(currentTransferPointer, recordsToGet));
                     currentTransferPointer += 100;
-                    downloadedRecords_length -= Math.Min(downloadedRecords_length, 100);
+                    recordsRemaining -= Math.Min(recordsRemaining, 100);
                 }
                 catch (Exception)
                 {
@@ -925,13 +925,13 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
             var currentTransferPointer = info.NewRecordNumber;
 
 
-            var downloadedRecords_length = info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber;
+            var recordsRemaining = info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber;
 
             /* Ceiling the record length by 100, is the number of blocks needed to download
             * for example: given that total number of records on the device is 
             * 5822 - it will ceil : 58.22 to be 59 for download that is needed    
             * */
-            uint downloadBlockCount = (uint)Math.Ceiling(downloadedRecords_length / 100.0);
+            uint downloadBlockCount = (uint)Math.Ceiling(recordsRemaining / 100.0);
 
             uint blockCounter = 0;
 
@@ -939,14 +939,14 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
 
             // Downloading stops early when cancellation is requested. Whatever was fetched up to
             // then is still parsed and returned.
-            while (worker != null && downloadedRecords_length > 0 && !worker.CancellationPending)
+            while (worker != null && recordsRemaining > 0 && !worker.CancellationPending)
             {
                 try
                 {
-                    var recordsToGet = Math.Min(100, downloadedRecords_length);
+                    var recordsToGet = Math.Min(100, recordsRemaining);
                     rawRecords.AddRange(_connection.GetLogRecords(currentTransferPointer, recordsToGet));
                     currentTransferPointer += 100;
-                    downloadedRecords_length -= Math.Min(downloadedRecords_length, 100);
+                    recordsRemaining -= Math.Min(recordsRemaining, 100);
                     blockCounter += 1;
 
                     // With 59 blocks, the third block reports 300 / 59, which truncates to 5 %.
@@ -1020,24 +1020,24 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
             var currentTransferPointer = info.NewRecordNumber;
 
 
-            var downloadedRecords_length = info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber;
+            var recordsRemaining = info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber;
 
             /* Ceiling the record length by 100, is the number of blocks needed to download
             * for example: given that total number of records on the device is 
             * 5822 - it will ceil : 58.22 to be 59 for download that is needed    
             * */
-            uint downloadBlockCount = (uint)Math.Ceiling(downloadedRecords_length / 100.0);
+            uint downloadBlockCount = (uint)Math.Ceiling(recordsRemaining / 100.0);
 
             uint blockCounter = 0;
 
             var rawRecords = new List<byte[]>();
 
-            while (worker != null && downloadedRecords_length > 0 && !worker.CancellationPending)
+            while (worker != null && recordsRemaining > 0 && !worker.CancellationPending)
             {
-                var recordsToGet = Math.Min(100, downloadedRecords_length);
+                var recordsToGet = Math.Min(100, recordsRemaining);
                 rawRecords.AddRange(_connection.GetLogRecords(currentTransferPointer, recordsToGet));
                 currentTransferPointer += 100;
-                downloadedRecords_length -= Math.Min(downloadedRecords_length, 100);
+                recordsRemaining -= Math.Min(recordsRemaining, 100);
                 blockCounter += 1;
 
                 var status = (int)((100.0 * blockCounter) / downloadBlockCount);
@@ -1322,9 +1322,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
                 // Sample-module item ids are shifted up by 768 before the read, so id 5 is read as
                 // 773. The shifted value is what ends up in the config item's EId, and
                 // SetSampleModuleConfig casts that stored EId straight to asm_app_registers.
-                var id2 = (MicroRegisters)(768 + (uint) id);
-                var data = _connection.GetBytes(id2);
-                var newConfigItem = ConfigItem.NewConfigItem((int) id2, data, isMain);
+                var itemRegister = (MicroRegisters)(768 + (uint) id);
+                var data = _connection.GetBytes(itemRegister);
+                var newConfigItem = ConfigItem.NewConfigItem((int) itemRegister, data, isMain);
                 configBlock.ConfigItemList.Add(newConfigItem);
 
                 // Progress is computed before the item is counted, so the last item reports (len −

@@ -750,11 +750,12 @@ namespace Fenlera.Helium.Models.Configuration
 
 			// Logic to handle ad-hoc changes to data types to make them
 			// strictly int32 or strictly uint8 to match hh2.
-			if (usbPktId == 1170)
+			if ((MicroRegisters)usbPktId == MicroRegisters.mm_dls_adjust)
 			{
 				finalType = "int32";
 			}
-			else if (usbPktId == 1225 || usbPktId == 1226 || usbPktId == 1227 || usbPktId == 1229)
+			else if ((MicroRegisters)usbPktId == MicroRegisters.mm_print_copies_class_high || (MicroRegisters)usbPktId == MicroRegisters.mm_print_copies_class_med
+				|| (MicroRegisters)usbPktId == MicroRegisters.mm_print_copies_class_low || (MicroRegisters)usbPktId == MicroRegisters.mm_print_copies_refused)
 			{
 				finalType = "uint8";
 			}
