@@ -82,7 +82,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         private bool checkExportReady()
         {
 
-            if (!noQAforS5MA())
+            if (!qaAllowedForProduct())
             {
                 return false;
             }
@@ -157,9 +157,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         /// Returns false and shows a message for the three listed product ids. Those devices can
         /// never be exported.
         /// </summary>
-        private bool noQAforS5MA()
+        private bool qaAllowedForProduct()
         {
-            var res = true;
+            var allowed = true;
             var pid = (Helium.Types.Schemas.product_ids)MainWindow.Reflection.GetUInt(Helium.Types.Schemas.mapp_registers.MAPP_REGISTER_PRODUCT_ID);
 
             if (pid == Helium.Types.Schemas.product_ids.PRODUCT_ID_ALKINE_P1 || 
@@ -167,9 +167,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                 pid == Helium.Types.Schemas.product_ids.PRODUCT_ID_ALKINE_P1_SAMPLE)
             {
                 lblSituation.Text = "S5 Alkine product no to be dispatched anymore.";
-                res = false;
+                allowed = false;
             }
-                return res;
+                return allowed;
         }
 
 
@@ -296,10 +296,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
         private void clear_Eventlog()
         {
-            var v = MainWindow.Reflection.RecordInfo;
+            var recordInfo = MainWindow.Reflection.RecordInfo;
             // The log is emptied by moving the next record number past the stored range. For
             // example, start 100 with 50 records gives 150.
-            MainWindow.Reflection.NewRecordNumber = v.StartRecordNumber + v.TotalRecordNumbers;
+            MainWindow.Reflection.NewRecordNumber = recordInfo.StartRecordNumber + recordInfo.TotalRecordNumbers;
         }
 
         private void ClearQAMateForm()
@@ -523,10 +523,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         private string rearrangeSMVersion(string ver)
         {
             var nums = ver.Split('.');
-            string prefix = nums[0];
-            int version = int.Parse(nums[1]);
+            string major = nums[0];
+            int minor = int.Parse(nums[1]);
 
-            return prefix + "." + version.ToString("D2");
+            return major + "." + minor.ToString("D2");
         }
 
 

@@ -147,12 +147,12 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             // "3.7" becomes "3.07" and "3.12" stays "3.12". Parts after the second are dropped. A
             // string with no dot throws IndexOutOfRangeException, and a non-numeric minor part
             // throws FormatException.
-            string[] v = ver.Split('.');
+            string[] parts = ver.Split('.');
 
-            string ret1 = v[0];
-            int n = Int32.Parse(v[1]);
+            string major = parts[0];
+            int minor = Int32.Parse(parts[1]);
 
-            return ret1 + "." + n.ToString("D2");
+            return major + "." + minor.ToString("D2");
 
         }
 
