@@ -344,24 +344,24 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
             _device.IsUpdating = _updatingFirmware;
             try
             {
-                FirmwareVersion tmp;
+                FirmwareVersion requestedVersion;
                 // Bootloader requests are refused before any module is touched.
-                if (itemsToUpdate.TryGetValue("MainModuleBootloader.Version", out tmp))
+                if (itemsToUpdate.TryGetValue("MainModuleBootloader.Version", out requestedVersion))
                 {
                     throw new ApplicationException("Main module bootloader update not currently supported.");
                 }
-                if (itemsToUpdate.TryGetValue("SampleModuleBootloader.Version", out tmp))
+                if (itemsToUpdate.TryGetValue("SampleModuleBootloader.Version", out requestedVersion))
                 {
                     throw new ApplicationException("Sample module bootloader update not currently supported.");
                 }
                 // Update main module firmware
-                if (itemsToUpdate.TryGetValue("MainModuleApp.Version", out tmp))
+                if (itemsToUpdate.TryGetValue("MainModuleApp.Version", out requestedVersion))
                 {
                     // Every app in the firmware stack with the requested version and type is
                     // applied, one after another.
                     foreach (var app in _model.FirmwareAppStack)
                     {
-                        if (!app.SemVer.Equals(tmp) || app.GetAppType() != FirmwareUpdateAppType.MainModuleApp)
+                        if (!app.SemVer.Equals(requestedVersion) || app.GetAppType() != FirmwareUpdateAppType.MainModuleApp)
                             continue;
 
                         try
@@ -431,11 +431,11 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
                     }
                 }
                 // Update sample module firmware
-                if (itemsToUpdate.TryGetValue("SampleModuleApp.Version", out tmp))
+                if (itemsToUpdate.TryGetValue("SampleModuleApp.Version", out requestedVersion))
                 {
                     foreach (var app in _model.FirmwareAppStack)
                     {
-                        if(app.SemVer.Equals(tmp) == false ||  app.GetAppType() != FirmwareUpdateAppType.SampleModuleApp)
+                        if(app.SemVer.Equals(requestedVersion) == false ||  app.GetAppType() != FirmwareUpdateAppType.SampleModuleApp)
                             continue;
 
                         try
