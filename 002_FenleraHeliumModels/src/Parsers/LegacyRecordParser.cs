@@ -14,7 +14,7 @@ namespace Fenlera.Helium.Models.Parsers
         /// <summary>
         /// check sum table
         /// </summary>
-        static byte[] _table = null;
+        static byte[] _crcTable = null;
 
         /// <summary>
         /// Process packets from non-KVFSU format logs
@@ -28,7 +28,7 @@ namespace Fenlera.Helium.Models.Parsers
             {
                 UInt32 timestamp;
                 TimeSpan timespan;
-                DateTime lastdate;
+                DateTime recordTime;
 
                 // The check byte run over the whole record, its own check byte included, comes out
                 // zero only when the record is intact; any other result sends the record down the
@@ -37,10 +37,10 @@ namespace Fenlera.Helium.Models.Parsers
                     throw new ApplicationException(string.Format("CRC Failure in record {0}\n", recCtr));
 
                 // Decode event type into string
-                var recJsonType = (record_types)data[0];
+                var recordType = (record_types)data[0];
                 // Every case must set both table and dr, because the code after the switch writes
                 // to dr and adds it to ds.Tables[table].
-                switch (recJsonType)
+                switch (recordType)
                 {
                     case record_types.RECORD_DEVTRIG: // Device Trigger Start
                         table = "BreathTestActive";
@@ -123,9 +123,9 @@ namespace Fenlera.Helium.Models.Parsers
                         // The new time is seconds since 1970-01-01, so 86400 gives 1970/01/02
                         // 00:00:00.
                         timespan = new TimeSpan(0, 0, BitConverter.ToInt32(data, 6));
-                        lastdate = new DateTime(1970, 1, 1);
-                        lastdate += timespan;
-                        dr["NewTime"] = lastdate.ToString("yyyy/MM/dd HH:mm:ss");
+                        recordTime = new DateTime(1970, 1, 1);
+                        recordTime += timespan;
+                        dr["NewTime"] = recordTime.ToString("yyyy/MM/dd HH:mm:ss");
 
                         var timeSourceRecordVal = (mapp_time_sources)data[10];
 
@@ -181,9 +181,9 @@ namespace Fenlera.Helium.Models.Parsers
                 }
 
                 // Record types with no description are labelled "Unknown" rather than throwing.
-                if (API_JsonDict.record_type_Descriptions.ContainsKey(recJsonType))
+                if (API_JsonDict.record_type_Descriptions.ContainsKey(recordType))
                 {
-                    dr["EventType"] = API_JsonDict.record_type_Descriptions[recJsonType];
+                    dr["EventType"] = API_JsonDict.record_type_Descriptions[recordType];
                 }
                 else
                 {
@@ -195,9 +195,9 @@ namespace Fenlera.Helium.Models.Parsers
                 // The cast to int turns stamps above Int32.MaxValue into negative seconds, giving
                 // dates before 1970.
                 timespan = new TimeSpan(0, 0, (int)timestamp);
-                lastdate = new DateTime(1970, 1, 1);
-                lastdate += timespan;
-                dr["DateTime"] = lastdate.ToString("yyyy/MM/dd HH:mm:ss");
+                recordTime = new DateTime(1970, 1, 1);
+                recordTime += timespan;
+                dr["DateTime"] = recordTime.ToString("yyyy/MM/dd HH:mm:ss");
             }
             catch (ApplicationException)
             {
@@ -238,9 +238,9 @@ namespace Fenlera.Helium.Models.Parsers
             int i = 0;
             byte sum = 0;
 
-            if (_table == null)
+            if (_crcTable == null)
             {
-                _table = new byte[256];
+                _crcTable = new byte[256];
                 for (int j = 0; j < 256; j++)
                 {
                     sum = (byte)j;
@@ -256,7 +256,7 @@ namespace Fenlera.Helium.Models.Parsers
                             sum <<= 1;
                         }
                     }
-                    _table[j] = sum;
+                    _crcTable[j] = sum;
                 }
             }
 
@@ -266,11 +266,11 @@ namespace Fenlera.Helium.Models.Parsers
             // running sum.
             for (i = 0; i < data.Length; ++i)
             {
-                sum = (byte)(data[i] ^ _table[sum]);
+                sum = (byte)(data[i] ^ _crcTable[sum]);
             }
             // A final table lookup with a zero byte finishes the sum, so zero is returned only
             // when the data and its trailing check byte agree.
-            sum = (byte)(0 ^ _table[sum]);
+            sum = (byte)(0 ^ _crcTable[sum]);
             return sum;
         }
     }
