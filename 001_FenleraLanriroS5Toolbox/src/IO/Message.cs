@@ -127,15 +127,15 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
         /// <returns> </returns>
         public static byte[] NumberToBytes(object value)
         {
-            uint report = Convert.ToUInt32(value);
+            uint number = Convert.ToUInt32(value);
 
             // return the bytes of the uint
             return new[]
             {
-                (byte)(report >> 0),
-                (byte)(report >> 8),
-                (byte)(report >> 16),
-                (byte)(report >> 24)
+                (byte)(number >> 0),
+                (byte)(number >> 8),
+                (byte)(number >> 16),
+                (byte)(number >> 24)
             };
         }
 
@@ -304,14 +304,14 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
         public static Bitmap BytesToScreenDump(byte[] data)
         {
             Bitmap img = new Bitmap(176, 220);
-            for (int multY = 0; multY < 220; multY++)
+            for (int y = 0; y < 220; y++)
             {
-                for (int mult = 0; mult < 176; mult++)
+                for (int x = 0; x < 176; x++)
                 {
-                    int loc = ((multY * 176) + mult) * 2;
+                    int loc = ((y * 176) + x) * 2;
                     int val = (data[loc + 1] << 8) + data[loc];
                     Color outputColor = IntToColor(val);
-                    img.SetPixel(mult, multY, outputColor);
+                    img.SetPixel(x, y, outputColor);
                 }
             }
 
@@ -376,8 +376,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
             {
                 for (int x = 0; x < img.Width; x++)
                 {
-                    Color loc = img.GetPixel(x, y);
-                    UInt16 dat = (UInt16) (((loc.R & 0xF8) << 8) + ((loc.G & 0xFC) << 3) + ((loc.B & 0xF8) >> 3));
+                    Color pixel = img.GetPixel(x, y);
+                    UInt16 dat = (UInt16) (((pixel.R & 0xF8) << 8) + ((pixel.G & 0xFC) << 3) + ((pixel.B & 0xF8) >> 3));
 
                     data[((y * 176) + x) * 2] = (byte) (dat & 0x00FF);
                     data[((y * 176) + x) * 2 + 1] = (byte) ((dat & 0xFF00) >> 8);
@@ -758,10 +758,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                 // registers 0 - 16383
                 initLen = 7;
                 sigData = new byte[initLen + commsSize];
-                int mode = (((int) request.GetCommandInt() << 2) + (int)request._mode);
+                int header = (request.GetCommandInt() << 2) + (int)request._mode;
                 sigData[0] = 2;
-                sigData[1] = (byte) (mode >> 0);
-                sigData[2] = (byte) (mode >> 8);
+                sigData[1] = (byte) (header >> 0);
+                sigData[2] = (byte) (header >> 8);
                 sigData[3] = (byte) (commsSize >> 0);
                 sigData[4] = (byte) (commsSize >> 8);
                 sigData[5] = (byte) (commsSize >> 16);
