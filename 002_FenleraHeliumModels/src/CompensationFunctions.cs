@@ -37,7 +37,7 @@ namespace Fenlera.Helium.Models
             var yvalues = spline.SplineY;
             double[] returnValues = new double[registerNames.Count()];
             int counter = 0;
-            double j = temperature_intervals[0];
+            double nearestX = temperature_intervals[0];
 
             for (int i= 0; i < registerNames.Count(); i++)
             {
@@ -45,7 +45,7 @@ namespace Fenlera.Helium.Models
                 {
                     // Nearest-X search; on a tie in distance, the stable sort keeps whichever
                     // comes first in xvalues.
-                    j = (from h in xvalues
+                    nearestX = (from h in xvalues
                          select new { a = h, distance = Math.Abs(h - temperature_intervals[counter]) } into b
                          orderby b.distance ascending
                          select b).First().a;
@@ -54,8 +54,9 @@ namespace Fenlera.Helium.Models
                 }
                 else //getting y values.
                 {
-                    // Uses j from the previous even slot, so slot 0 must be a temperature slot.
-                    returnValues[i] = yvalues[xvalues.IndexOf(j)];
+                    // Uses nearestX from the previous even slot, so slot 0 must be a temperature
+                    // slot.
+                    returnValues[i] = yvalues[xvalues.IndexOf(nearestX)];
                 }
             }
            
@@ -75,12 +76,12 @@ namespace Fenlera.Helium.Models
             // InterpolateNaturalSorted expects X ascending, which FilterLogs guarantees by sorting
             // on Temperature.
             var originalSpline = CubicSpline.InterpolateNaturalSorted(x_logValues, y_logValues);
-            var returnValues = new List<double>();
+            var intervalTemperatures = new List<double>();
             var normalizedValues = new List<double>();
 
             foreach (var t in this.temperature_intervals)
             {
-                returnValues.Add(t);
+                intervalTemperatures.Add(t);
                 normalizedValues.Add(originalSpline.Interpolate(t));
             }
             // Result at 23 degrees becomes the divisor, so each interval value is relative to that
@@ -91,26 +92,26 @@ namespace Fenlera.Helium.Models
                 normalizedValues[i] = normalizedValues[i] / normalizeAt;
             }
 
-            return new CompensationDataSet(returnValues, normalizedValues, logs, normalizeAt);
+            return new CompensationDataSet(intervalTemperatures, normalizedValues, logs, normalizeAt);
 
         }
 
 
         public CompensationDataSet CalculateInverseSpline(CompensationDataSet originalData)
         {
-            var originalSplineX = new List<double>();
-            var originalSplineY = new List<double>();
+            var inverseSplineX = new List<double>();
+            var inverseSplineY = new List<double>();
             for (int i = 0; i < originalData.SplineX.Count; i++)
             {
-                originalSplineX.Add(originalData.SplineX[i]);
+                inverseSplineX.Add(originalData.SplineX[i]);
                 // Reciprocal of the normalised curve; a zero normalised value gives infinity.
-                originalSplineY.Add(1 / originalData.SplineY[i]);
+                inverseSplineY.Add(1 / originalData.SplineY[i]);
             }
             // Kept in the adjustedSpline field for CalculateAdjusted, so this method must run
             // before it.
-            adjustedSpline = LinearSpline.InterpolateSorted(originalSplineX.ToArray(), originalSplineY.ToArray());
+            adjustedSpline = LinearSpline.InterpolateSorted(inverseSplineX.ToArray(), inverseSplineY.ToArray());
 
-            return new CompensationDataSet(originalSplineX, originalSplineY, originalData.Logs, 0);
+            return new CompensationDataSet(inverseSplineX, inverseSplineY, originalData.Logs, 0);
         }
 
         public CompensationDataSet CalculateAdjusted(CompensationDataSet originalDataSet)
@@ -132,8 +133,7 @@ namespace Fenlera.Helium.Models
         {
             // Keeps only logs from SampleModuleSerial, sorted by temperature as the spline methods
             // require.
-            logs = logs.Where(i => i.AsmSerial.Equals(SampleModuleSerial)).OrderBy(i => i.Temperature).ToList();
-            return logs;
+            return logs.Where(i => i.AsmSerial.Equals(SampleModuleSerial)).OrderBy(i => i.Temperature).ToList();
         }
 
         public double[] CalculateTemperatureIntervals(double min, double max, int n)
