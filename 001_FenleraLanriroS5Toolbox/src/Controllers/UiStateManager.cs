@@ -52,10 +52,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
             UpdateControl(c, _mData[c]);
         }
 
-        public void SetAccess(Component c, mapp_acms mode)
+        public void SetAccess(Component c, mapp_acms level)
         {
             SubStruct sub = GetSubStruct(c);
-            sub.Access = new HashSet<mapp_acms> { mode };
+            sub.Access = new HashSet<mapp_acms> { level };
 
             _mData[c] = sub;
 
@@ -157,45 +157,45 @@ namespace Fenlera.Lanriro.S5.Toolbox.Controllers
         /// itself and those below. One match is enough: at DMDS, {TUV} fails but {TUV, DCOP}
         /// passes.
         /// </summary>
-        public bool AuthorizedMode(HashSet<mapp_acms> mode)
+        public bool AuthorizedMode(HashSet<mapp_acms> requiredLevels)
         {
-            var tempacm = new HashSet<mapp_acms>();
+            var grantedLevels = new HashSet<mapp_acms>();
             switch (_accessLevel)
             {
                 case mapp_acms.US6:
                     // US6 passes every set, even an empty one.
                     return true;
                 case mapp_acms.FSP:
-                    tempacm.Add(mapp_acms.AMT);
-                    tempacm.Add(mapp_acms.DCOP);
-                    tempacm.Add(mapp_acms.DMDS);
-                    tempacm.Add(mapp_acms.TUV);
-                    tempacm.Add(mapp_acms.FSP);
+                    grantedLevels.Add(mapp_acms.AMT);
+                    grantedLevels.Add(mapp_acms.DCOP);
+                    grantedLevels.Add(mapp_acms.DMDS);
+                    grantedLevels.Add(mapp_acms.TUV);
+                    grantedLevels.Add(mapp_acms.FSP);
                     break;
                 case mapp_acms.TUV:
-                    tempacm.Add(mapp_acms.AMT);
-                    tempacm.Add(mapp_acms.DCOP);
-                    tempacm.Add(mapp_acms.DMDS);
-                    tempacm.Add(mapp_acms.TUV);
+                    grantedLevels.Add(mapp_acms.AMT);
+                    grantedLevels.Add(mapp_acms.DCOP);
+                    grantedLevels.Add(mapp_acms.DMDS);
+                    grantedLevels.Add(mapp_acms.TUV);
                     break;
                 case mapp_acms.DMDS:
-                    tempacm.Add(mapp_acms.AMT);
-                    tempacm.Add(mapp_acms.DCOP);
-                    tempacm.Add(mapp_acms.DMDS);
+                    grantedLevels.Add(mapp_acms.AMT);
+                    grantedLevels.Add(mapp_acms.DCOP);
+                    grantedLevels.Add(mapp_acms.DMDS);
                     break;
                 case mapp_acms.DCOP:
-                    tempacm.Add(mapp_acms.AMT);
-                    tempacm.Add(mapp_acms.DCOP);
+                    grantedLevels.Add(mapp_acms.AMT);
+                    grantedLevels.Add(mapp_acms.DCOP);
                     break;
                 case mapp_acms.AMT:
-                    tempacm.Add(mapp_acms.AMT);
+                    grantedLevels.Add(mapp_acms.AMT);
                     break;
                 // Any other level grants nothing, so every check fails.
                 default:
                     break;
             }
 
-            return tempacm.Intersect(mode).Any();
+            return grantedLevels.Intersect(requiredLevels).Any();
         }
     }
 }
