@@ -51,30 +51,30 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             // replaces an entry only when it is newer, so a Path still null at the end means there
             // is nothing to upgrade.
             var upgrades = new Dictionary<DfuModuleType, UpgradeItem>();
-            var product_ids = new Dictionary<DfuModuleType, Helium.Types.Schemas.product_ids>();
-            HardwareVersion c_version, s_version;
+            var modulePids = new Dictionary<DfuModuleType, Helium.Types.Schemas.product_ids>();
+            HardwareVersion mainHwRevision, sampleHwRevision;
 
-            //Get current FW and product_ids
+            //Get current FW and product ids
             try
             {
                 // Any exception while reading these device values, including one from a missing
                 // Reflection, ends the check with false.
-                c_version = MainWindow.Reflection.MainModuleHardwareRevision;
-                s_version = MainWindow.Reflection.SampleModuleHardwareRevision;
+                mainHwRevision = MainWindow.Reflection.MainModuleHardwareRevision;
+                sampleHwRevision = MainWindow.Reflection.SampleModuleHardwareRevision;
 
                 // The main app is compared against the legacy firmware version. Type 3 packages
                 // swap in MainModuleFirmwareVersion further down.
                 upgrades.Add(DfuModuleType.MainModuleApp, new UpgradeItem(null, MainWindow.Reflection.MainModuleLegacyFirmwareVersion));
-                product_ids.Add(DfuModuleType.MainModuleApp, MainWindow.Reflection.MainModulePid);
+                modulePids.Add(DfuModuleType.MainModuleApp, MainWindow.Reflection.MainModulePid);
 
                 upgrades.Add(DfuModuleType.MainModuleLoader, new UpgradeItem(null, MainWindow.Reflection.MainModuleLoaderFirmwareVersion));
-                product_ids.Add(DfuModuleType.MainModuleLoader, MainWindow.Reflection.MainModulePid);
+                modulePids.Add(DfuModuleType.MainModuleLoader, MainWindow.Reflection.MainModulePid);
 
                 upgrades.Add(DfuModuleType.SampleModuleApp, new UpgradeItem(null, MainWindow.Reflection.SampleModuleFirmwareVersion));
-                product_ids.Add(DfuModuleType.SampleModuleApp, MainWindow.Reflection.SampleModulePid);
+                modulePids.Add(DfuModuleType.SampleModuleApp, MainWindow.Reflection.SampleModulePid);
 
                 upgrades.Add(DfuModuleType.SampleModuleLoader, new UpgradeItem(null, MainWindow.Reflection.SampleModuleLoaderFirmwareVersion));
-                product_ids.Add(DfuModuleType.SampleModuleLoader, MainWindow.Reflection.SampleModulePid);
+                modulePids.Add(DfuModuleType.SampleModuleLoader, MainWindow.Reflection.SampleModulePid);
             }
             catch (Exception)
             {
@@ -99,27 +99,27 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                             continue;
 
                         //Look for hardware revision
-                        HardwareVersion version;
+                        HardwareVersion requiredHwRevision;
                         // Only loader packages are matched against a hardware revision. App
                         // packages get null here and skip that match.
                         switch (file.ModuleType)
                         {
                             case DfuModuleType.MainModuleLoader:
-                                version = c_version;
+                                requiredHwRevision = mainHwRevision;
                                 break;
                             case DfuModuleType.SampleModuleLoader:
-                                version = s_version;
+                                requiredHwRevision = sampleHwRevision;
                                 break;
                             default:
-                                version = null;
+                                requiredHwRevision = null;
                                 break;
                         }
 
                         //Make sure the file matches the device
-                        Helium.Types.Schemas.product_ids pids = product_ids[file.ModuleType];
+                        Helium.Types.Schemas.product_ids pid = modulePids[file.ModuleType];
                         // The device's product id must be among the package targets, otherwise the
                         // package is skipped.
-                        if (!file.Targets.Contains(pids))
+                        if (!file.Targets.Contains(pid))
                             continue;
 
                         //First check the type of file
@@ -148,7 +148,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                         else if (file is DfuFileType2)
                         {
                             //Check if we're still writing the same hardware
-                            if (version != null && !version.Equals(file.HardwareVersion))
+                            if (requiredHwRevision != null && !requiredHwRevision.Equals(file.HardwareVersion))
                                 continue;
 
                             //If the device reports the legacy placeholder version, read the legacy firmware version instead
@@ -182,13 +182,13 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                             }
 
                             //Update upgrade info
-                            if ((version == null || version.Equals(file.HardwareVersion)) && existing.Version < file.FirmwareVersion)
+                            if ((requiredHwRevision == null || requiredHwRevision.Equals(file.HardwareVersion)) && existing.Version < file.FirmwareVersion)
                                 upgrades[file.ModuleType] = new UpgradeItem(filepath, file.FirmwareVersion);
                         }
                         else if (file is DfuFileType1)
                         {
                             //For a type 1 package, this is done from the loaders (only) at the factory
-                            if (version == null || version.Equals(file.HardwareVersion))
+                            if (requiredHwRevision == null || requiredHwRevision.Equals(file.HardwareVersion))
                                 if (upgrades[file.ModuleType].Version < file.FirmwareVersion)
                                     upgrades[file.ModuleType] = new UpgradeItem(filepath, file.FirmwareVersion);
                         }
@@ -303,7 +303,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
             // Once the upload finishes, whether or not it succeeded, the table is rebuilt from the
             // device's new versions.
-            ctl_FWUpgrade1.UploadFiles(files, (bool suceeded) => { CheckRepository(); }, null);
+            ctl_FWUpgrade1.UploadFiles(files, (bool succeeded) => { CheckRepository(); }, null);
         }
 
         /// <summary>
