@@ -241,10 +241,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                     // A failed upload that reports no failed items shows nothing.
                     if (failedItems.Count > 0)
                     {
-                        var mod = new FailedConfigItemsForm(MainWindow, failedItems);
-                        mod.Show();
-                        mod.Icon = SystemIcons.Warning;
-                        mod.Text = "Failed Configuration Settings";
+                        var failedItemsForm = new FailedConfigItemsForm(MainWindow, failedItems);
+                        failedItemsForm.Show();
+                        failedItemsForm.Icon = SystemIcons.Warning;
+                        failedItemsForm.Text = "Failed Configuration Settings";
                     }
                 }
             };
@@ -477,11 +477,11 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         {
             if (dgvMMConfig.Rows.Count >= 0 && e.RowIndex >= 0)
             {
-                DataGridViewCell itemValue = dgvMMConfig.Rows[e.RowIndex].Cells[0];
+                DataGridViewCell itemNameCell = dgvMMConfig.Rows[e.RowIndex].Cells[0];
 
                 foreach (mapp_registers n in (mapp_registers[])Enum.GetValues(typeof(mapp_registers)))
                 {
-                    if ((string)itemValue.Value == API_JsonDict.mapp_Descriptions[n][0])
+                    if ((string)itemNameCell.Value == API_JsonDict.mapp_Descriptions[n][0])
                     {
                         mmRegTitle.Text = API_JsonDict.mapp_Descriptions[n][0];
                         if (API_JsonDict.mapp_Descriptions[n][1] != "")
@@ -500,7 +500,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
                 foreach (radon_registers n in (radon_registers[])Enum.GetValues(typeof(radon_registers)))
                 {
-                    if ((string)itemValue.Value == API_JsonDict.radon_Descriptions[n][0])
+                    if ((string)itemNameCell.Value == API_JsonDict.radon_Descriptions[n][0])
                     {
                         mmRegTitle.Text = API_JsonDict.radon_Descriptions[n][0];
                         if (API_JsonDict.radon_Descriptions[n][1] != "")
@@ -528,11 +528,11 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
         {
             if (dgvSMConfig.Rows.Count >= 0 && e.RowIndex >= 0)
             {
-                DataGridViewCell itemValue = dgvSMConfig.Rows[e.RowIndex].Cells[0];
+                DataGridViewCell itemNameCell = dgvSMConfig.Rows[e.RowIndex].Cells[0];
 
                 foreach (asm_app_registers n in (asm_app_registers[])Enum.GetValues(typeof(asm_app_registers)))
                 {
-                    if ((string)itemValue.Value == API_JsonDict.asm_app_Descriptions[n][0])
+                    if ((string)itemNameCell.Value == API_JsonDict.asm_app_Descriptions[n][0])
                     {
                         smRegTitle.Text = API_JsonDict.asm_app_Descriptions[n][0];
                         if (API_JsonDict.asm_app_Descriptions[n][1] != "")
@@ -554,7 +554,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                     // ASM_REG_UNUSED9 is never looked up.
                     if (n != asm_ldr_registers.ASM_REG_UNUSED9)
                     {
-                        if ((string)itemValue.Value == API_JsonDict.asm_ldr_Descriptions[n][0])
+                        if ((string)itemNameCell.Value == API_JsonDict.asm_ldr_Descriptions[n][0])
                         {
                             smRegTitle.Text = API_JsonDict.asm_ldr_Descriptions[n][0];
                             if (API_JsonDict.asm_ldr_Descriptions[n][1] != "")
@@ -588,13 +588,13 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             dgv.SelectionMode = DataGridViewSelectionMode.CellSelect;
             try
             {
-                CurrencyManager cm = null;
+                CurrencyManager currencyManager = null;
                 if (dgv == dgvMMConfig)
-                    cm = (CurrencyManager)this.BindingContext[this.dgvMMConfig.DataSource];
+                    currencyManager = (CurrencyManager)this.BindingContext[this.dgvMMConfig.DataSource];
                 else if (dgv == dgvSMConfig)
-                    cm = (CurrencyManager)this.BindingContext[this.dgvSMConfig.DataSource];
+                    currencyManager = (CurrencyManager)this.BindingContext[this.dgvSMConfig.DataSource];
         
-                cm.SuspendBinding(); //otherwise changing the Visible property will throw a read-only exception
+                currencyManager.SuspendBinding(); //otherwise changing the Visible property will throw a read-only exception
                 if (stringToCheck.Length > 0)
                 {
                     foreach (DataGridViewRow row in dgv.Rows)
@@ -621,7 +621,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                     // see.
                     dgv.FirstDisplayedScrollingRowIndex = dgv.Rows.GetFirstRow(DataGridViewElementStates.Visible);
                 }
-                cm.ResumeBinding(); //turn binding back on so that the DataGridView.Rows collection matches the count of the DataSource.Rows
+                currencyManager.ResumeBinding(); //turn binding back on so that the DataGridView.Rows collection matches the count of the DataSource.Rows
             }
             catch (Exception ex)
             {
