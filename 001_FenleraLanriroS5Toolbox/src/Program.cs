@@ -96,7 +96,6 @@ namespace Fenlera.Lanriro.S5.Toolbox
                 Application.ThreadException += OnApplicationThreadException;
 
                 ApplicationDirectory = Directory.GetCurrentDirectory();
-                var applicationVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
 
                 if (IsReleaseCandidate || IsPrerelease)
                 {

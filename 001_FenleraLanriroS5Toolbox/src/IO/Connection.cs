@@ -663,12 +663,12 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
         public void EraseBlock(DfuBlock block)
         {
             // The response is discarded, so failures surface only as exceptions.
-            var response = GetResponse(EraseBlockMessage(block));
+            GetResponse(EraseBlockMessage(block));
         }
 
         public void WriteBlock(DfuBlock block)
         {
-            var response = GetResponse(WriteBlockMessage(block));
+            GetResponse(WriteBlockMessage(block));
         }
 
         public DfuBlock ReadBlock(DfuBlock block)

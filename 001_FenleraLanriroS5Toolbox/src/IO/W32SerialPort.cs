@@ -260,8 +260,6 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
             }
             else
             {
-                Win32Exception error = new Win32Exception(Marshal.GetLastWin32Error());
-                string message = error.Message;
                 throw new S5CommsInterruptedException($"ReadFile returned error");
             }
         }
@@ -396,7 +394,6 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
             // handle.
             if (_handle == (IntPtr)(-1))
             {
-                int error = Marshal.GetLastWin32Error();
                 _isOpen = false;
                 throw new IOException("invalid handle");
             }

@@ -28,8 +28,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
       public override FirmwareUpdateApiBase GetFirmwareUpdateApi()
       {
          var mainModuleApi = new MainModuleFirmwareUpdateApi(this);
-         var api = new RnFirmwareUpdateApi(this, mainModuleApi);
-         return api;
+         return new RnFirmwareUpdateApi(this, mainModuleApi);
       }
    }
 }

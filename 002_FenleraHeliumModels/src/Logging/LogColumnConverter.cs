@@ -49,8 +49,7 @@ namespace Fenlera.Helium.Models.Logging
                 return null;
             if (value is DateTime)
             {
-                var asDateTime = (DateTime)value;
-                return asDateTime;
+                return (DateTime)value;
             }
 
             if (DateTime.TryParse(value.ToString(), out DateTime result))
@@ -71,8 +70,7 @@ namespace Fenlera.Helium.Models.Logging
                 return null;
             if (value is int)
             {
-                var asInt = (int)value;
-                return asInt;
+                return (int)value;
             }
 
             if (int.TryParse(value?.ToString(), out int result))
@@ -118,8 +116,7 @@ namespace Fenlera.Helium.Models.Logging
                 return null;
             if (value is TimeSpan)
             {
-                var asTimeSpan = (TimeSpan)value;
-                return asTimeSpan;
+                return (TimeSpan)value;
             }
 
             if (value is DateTime)
