@@ -107,10 +107,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
         private void set_device_Click(object sender, EventArgs e)
         {
-            DateTime dtNewDtTime;
+            DateTime newDateTime;
             try
             {
-                dtNewDtTime = Convert.ToDateTime(new_date.Text + " " + new_time.Text);
+                newDateTime = Convert.ToDateTime(new_date.Text + " " + new_time.Text);
             }
             catch (FormatException fe)
             {
@@ -120,18 +120,16 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
             // Local wall-clock time is counted from the epoch with no UTC conversion, matching how
             // the device time is displayed.
             DateTime epoch = new DateTime(1970, 1, 1);
-            TimeSpan diff = (dtNewDtTime - epoch);
+            TimeSpan diff = (newDateTime - epoch);
             // The cast drops fractional seconds, so 12.7 seconds is sent as 12.
-            uint t = (uint)diff.TotalSeconds;
-            MainWindow.Reflection.MmTime = t;
+            MainWindow.Reflection.MmTime = (uint)diff.TotalSeconds;
         }
 
         private void btnSyncTime_Click(object sender, EventArgs e)
         {
             DateTime epoch = new DateTime(1970, 1, 1);
             TimeSpan diff = (DateTime.Now - epoch);
-            uint t = (uint)diff.TotalSeconds;
-            MainWindow.Reflection.MmTime = t;
+            MainWindow.Reflection.MmTime = (uint)diff.TotalSeconds;
         }
 
         protected override void Dispose(bool disposing)

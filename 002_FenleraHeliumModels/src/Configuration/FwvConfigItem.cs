@@ -24,8 +24,7 @@ namespace Fenlera.Helium.Models.Configuration
         /// </summary>
         public override string ToString()
         {
-            FirmwareVersion t = new FirmwareVersion(ToUInt32());
-            return t.ToString();
+            return new FirmwareVersion(ToUInt32()).ToString();
         }
 
         /// <summary>
@@ -34,8 +33,7 @@ namespace Fenlera.Helium.Models.Configuration
         /// </summary>
         public override void Parse(string s)
         {
-            FirmwareVersion t = new FirmwareVersion(s);
-            FromUInt32(t.ToLegacyInt());
+            FromUInt32(new FirmwareVersion(s).ToLegacyInt());
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace Fenlera.Helium.Models.Configuration
         /// </summary>
         public override string ToString()
         {
-            HardwareVersion t = new HardwareVersion(ToUInt32());
-            return t.ToString();
+            return new HardwareVersion(ToUInt32()).ToString();
         }
 
         /// <summary>
@@ -31,8 +30,7 @@ namespace Fenlera.Helium.Models.Configuration
         /// </summary>
         public override void Parse(string s)
         {
-            HardwareVersion t = new HardwareVersion(s);
-            FromUInt32(t.ToUInt());
+            FromUInt32(new HardwareVersion(s).ToUInt());
         }
 
         /// <summary>

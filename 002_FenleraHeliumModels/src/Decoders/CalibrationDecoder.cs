@@ -35,8 +35,8 @@ namespace Fenlera.Helium.Models.Decoders
 
             // Two 12-bit values share bytes 10 to 12: the calibration gas is byte 10 plus the low
             // nibble of byte 11.
-            uint resultVal = (uint)(data[10] + (((uint)data[11] & 0x0f) << 8));
-            dr["CalGas"] = UnitConverter.ConvertFromUgl(resultVal, recSettings.UnitOfMeasure, recSettings.DisplayRounding, LibAlcohol.DEFAULT_PARTITION_RATIO_AU) + " " + recSettings.UnitOfMeasure.UnitSuffix;
+            uint calGas = (uint)(data[10] + (((uint)data[11] & 0x0f) << 8));
+            dr["CalGas"] = UnitConverter.ConvertFromUgl(calGas, recSettings.UnitOfMeasure, recSettings.DisplayRounding, LibAlcohol.DEFAULT_PARTITION_RATIO_AU) + " " + recSettings.UnitOfMeasure.UnitSuffix;
             // The old result is the high nibble of byte 11 plus byte 12 shifted left 4, e.g. 0x30
             // and 0x12 give 3 + 0x120 = 291.
             uint oldResult = (uint)(((uint)(data[11] & 0xf0) >> 4) + ((uint)data[12] << 4));
