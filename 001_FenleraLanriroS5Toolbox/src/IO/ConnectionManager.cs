@@ -82,10 +82,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
 
             var handle = ++_mLastHandle;
             ActiveConnections.Add(handle, connection);
-            if (Context != null)
-                Context.Post(OnNewConnection, connection.Reflection);
-            else
-                ReflectionOpened?.Invoke(connection.Reflection);
+            PostToContext(OnNewConnection, connection.Reflection);
         }
 
         private void Run()
