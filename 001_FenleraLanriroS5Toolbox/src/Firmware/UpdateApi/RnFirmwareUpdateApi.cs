@@ -151,9 +151,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
             // SM dfu
             product_ids? cuPid = null;
 
-            Thread reflectionThread = null;
             // create thread with exception handling. this will deadlock on non-init s5 otherwise.
-            reflectionThread = new Thread(() =>
+            var reflectionThread = new Thread(() =>
             {
                 try
                 {
@@ -172,7 +171,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
             int spinWaitCounter = 0;
             while (spinWaitCounter < 500)
             {
-                if ((reflectionThread != null) && (!reflectionThread.IsAlive))
+                if (!reflectionThread.IsAlive)
                     break;
                 System.Threading.Thread.Sleep(50);
                 spinWaitCounter += 50;
@@ -182,7 +181,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Firmware.UpdateApi
             // aborted, and errors from Abort are ignored.
             if (cuPid == null)
             {
-                if ((reflectionThread != null) && (reflectionThread.IsAlive))
+                if (reflectionThread.IsAlive)
                 {
                     try
                     {
