@@ -225,21 +225,21 @@ namespace Fenlera.Lanriro.S5.Toolbox.IO
                 _mDevicesCurrentlyBeingReconnected.Add(deviceId);
             }
             
-            if (mode != null)
-            {
-                connection.SetUInt((mapp_registers)1, (uint)mode);
-                if(shouldImmediateDisconnect)
-                {
-                    // Waiter stays held through the whole wait and is only set in finally, so
-                    // TakeOwnership blocks until the reconnect ends.
-                    Waiter.WaitOne();
-                    ImmediateDisconnect(connection);
-                }
-            }
-
-            //Problem: When setting device mode the USB device is rebooted.
-            //Need to wait for device to reconnect to get hold of new serial port number.
             try{
+                if (mode != null)
+                {
+                    connection.SetUInt((mapp_registers)1, (uint)mode);
+                    if(shouldImmediateDisconnect)
+                    {
+                        // Waiter stays held through the whole wait and is only set in finally, so
+                        // TakeOwnership blocks until the reconnect ends.
+                        Waiter.WaitOne();
+                        ImmediateDisconnect(connection);
+                    }
+                }
+
+                //Problem: When setting device mode the USB device is rebooted.
+                //Need to wait for device to reconnect to get hold of new serial port number.
                 // With AutoReset false, Enabled drops to false once 10 s have elapsed, so it
                 // serves as a deadline flag. One timer covers both the disconnect wait and the
                 // reconnect wait, so the two share the same 10 s. Retry re-enables it for another
