@@ -4,6 +4,8 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Fenlera.Helium;
+using Fenlera.Helium.Services.Models;
 using Fenlera.Helium.Types.Schemas;
 using Fenlera.Lanriro.S5.Toolbox.Controllers;
 using Fenlera.Lanriro.S5.Toolbox.Forms;
@@ -62,6 +64,8 @@ namespace Lanriro.Tests
                 Assert.Equal(0, Rows(device.FetchRecords(device.RecordInfo, Worker())));
                 device.NewRecordNumber = info.StartRecordNumber;
                 Assert.Equal(total, Rows(device.FetchRecords(device.RecordInfo, Worker())));
+                // Without a worker every record is fetched too.
+                Assert.Equal(total, Rows(device.FetchRecords(device.RecordInfo)));
             }
             finally
             {
@@ -178,6 +182,9 @@ namespace Lanriro.Tests
             try
             {
                 var records = device.FetchDrugRecords(device.RecordInfo, false, Worker(), mapp_acms.AMT);
+                // The seed's legacy records (a power-up, an RTC change and an error) follow the log table.
+                Assert.Equal(3, records.Tables.Cast<DataTable>().Skip(1).Sum(t => t.Rows.Count));
+                Assert.Equal(3, device.FetchDrugRecords(device.RecordInfo).Tables[0].Rows.Count);
                 using (var form = new Form())
                 {
                     var log = new DruglizerEventLog();
@@ -204,6 +211,17 @@ namespace Lanriro.Tests
                                     if (row[column] is DateTime date) row[column] = date.AddYears(1);
                     log.SetRecords(later);
                     Assert.Equal(3, Assert.IsType<DataView>(Find<DataGridView>(log, "gridLog").DataSource).Count);
+
+                    // R&D data is filtered by its record type column.
+                    var rnd = new DataTable();
+                    rnd.Columns.Add(MicroRegisters.Uptime.GetDisplayName(), typeof(uint));
+                    rnd.Columns.Add(MicroRegisters.Datetime.GetDisplayName(), typeof(DateTime));
+                    rnd.Columns.Add(MicroRegisters.RECORDTYPE.GetDisplayName());
+                    rnd.Rows.Add(1u, new DateTime(2026, 1, 1), record_types.record_type_mapp_rn_cv.ToString());
+                    var rndSet = new DataSet();
+                    rndSet.Tables.Add(rnd);
+                    log.SetRecords(rndSet);
+                    Assert.Equal(new[] { null, record_types.record_type_mapp_rn_cv.GetDisplayName() }, Find<ComboBox>(log, "recordTypeFilterDropdown").Items.Cast<SelectItem>().Select(i => i.Value));
                 }
             }
             finally

@@ -938,8 +938,8 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
             var rawRecords = new List<byte[]>();
 
             // Downloading stops early when cancellation is requested. Whatever was fetched up to
-            // then is still parsed and returned.
-            while (worker != null && recordsRemaining > 0 && !worker.CancellationPending)
+            // then is still parsed and returned. Without a worker every record is fetched.
+            while (recordsRemaining > 0 && worker?.CancellationPending != true)
             {
                 try
                 {
@@ -953,7 +953,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
                     var status = (int)((100.0 * blockCounter) / downloadBlockCount);
                     status = Math.Max(status, 0);
                     status = Math.Min(status, 100);
-                    worker.ReportProgress(status, string.Format(Resources.Downloaded_Records_0, rawRecords.Count, info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber));
+                    worker?.ReportProgress(status, string.Format(Resources.Downloaded_Records_0, rawRecords.Count, info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber));
                 }
                 catch (Exception)
                 {
@@ -1032,7 +1032,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
 
             var rawRecords = new List<byte[]>();
 
-            while (worker != null && recordsRemaining > 0 && !worker.CancellationPending)
+            while (recordsRemaining > 0 && worker?.CancellationPending != true)
             {
                 var recordsToGet = Math.Min(100, recordsRemaining);
                 rawRecords.AddRange(_connection.GetLogRecords(currentTransferPointer, recordsToGet));
@@ -1042,7 +1042,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
 
                 var status = (int)((100.0 * blockCounter) / downloadBlockCount);
                 status = Math.Min(Math.Max(status, 0), 100);
-                worker.ReportProgress(status, string.Format(Resources.Downloaded_Records_0, rawRecords.Count, info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber));
+                worker?.ReportProgress(status, string.Format(Resources.Downloaded_Records_0, rawRecords.Count, info.StartRecordNumber + info.TotalRecordNumbers - info.NewRecordNumber));
             }
 
 
@@ -1120,8 +1120,9 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
             else
             {
                 var normalizedTable = LogConverter.Normalize(properties, accessMode).ToDataTable();
-                // If anything in this block throws, or the register name is null, the returned
-                // DataSet has no table.
+                retVal.Tables.Add(normalizedTable);
+                // If anything in this block throws, or the register name is null, the MM_CALDATE
+                // column keeps its register name.
                 try
                 {
                     var radonMetafield1ValueRegisterName = Registers.GetRegisterName(MicroRegisters.MM_CALDATE);
@@ -1139,12 +1140,13 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
                                     GetUtf8String(MicroRegisters.MM_CALDATE);
                             }
                         }
-
-                        retVal.Tables.Add(normalizedTable);
                     }
                 }
                 catch (Exception) {}
             }
+            // Legacy records were parsed into the schema's tables; those that got rows follow.
+            foreach (DataTable legacyTable in results.Tables)
+                if (legacyTable.Rows.Count > 0) retVal.Tables.Add(legacyTable.Copy());
             logRecords = properties;
             return retVal;
         }

@@ -111,7 +111,7 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms.Controls
 
                 if (this.IsRndData)
                 {
-                    return MicroRegisters.Uptime.GetDisplayName();
+                    return MicroRegisters.RECORDTYPE.GetDisplayName();
                 }
 
                 return null;
