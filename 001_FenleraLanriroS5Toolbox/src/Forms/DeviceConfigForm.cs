@@ -216,18 +216,20 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
 
             var busy = new CommsBusyForm();
             bool configFailed = false;
+            string failureMessage = null;
 
-            // Any exception only sets configFailed; the reason is not shown, and the failed items
-            // are fetched from the reflection model once the worker completes.
+            // Any exception sets configFailed and keeps its message; the failed items are fetched
+            // from the reflection model once the worker completes.
             busy.AddAction(delegate (object isender, DoWorkEventArgs ie)
             {
                 try
                 {
                     MainWindow.Reflection.SetConfig(_cfgFile, busy.ProgressHandler);
                 }
-                catch(Exception)
+                catch(Exception ex)
                 {
                     configFailed = true;
+                    failureMessage = ex.Message;
                 }
                 SetEnabled(true);
             }, 0, 100, Resources.Downloading_Sample_Module_Conf);
@@ -238,13 +240,17 @@ namespace Fenlera.Lanriro.S5.Toolbox.Forms
                 {
                     var failedItems = MainWindow.Reflection.GetFailedItems();
 
-                    // A failed upload that reports no failed items shows nothing.
+                    // A failed upload that reports no failed items shows the error itself.
                     if (failedItems.Count > 0)
                     {
                         var failedItemsForm = new FailedConfigItemsForm(MainWindow, failedItems);
                         failedItemsForm.Show();
                         failedItemsForm.Icon = SystemIcons.Warning;
                         failedItemsForm.Text = "Failed Configuration Settings";
+                    }
+                    else
+                    {
+                        MessageBox.Show(this, failureMessage, Resources.Operation_Failed);
                     }
                 }
             };

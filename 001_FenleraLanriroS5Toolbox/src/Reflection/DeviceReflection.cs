@@ -1269,7 +1269,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
                             failedConfigItems.Add(item);
                         }
                     }
-                    catch (Exception) { }
+                    catch (Exception ex)
+                    {
+                        failedConfigItems.Add(new string[3] { "0x" + config.ConfigItemList[i].EId.ToString("X"), config.ConfigItemList[i].IdString, ex.Message });
+                    }
                 }
             }
             if (callBack != null) callBack(this, new ProgressChangedEventArgs(100, null));
@@ -1364,7 +1367,10 @@ namespace Fenlera.Lanriro.S5.Toolbox.Reflection
                         string[] item = { "0x" + config.ConfigItemList[i].EId.ToString("X"), config.ConfigItemList[i].IdString, "Not support by device." };
                         failedConfigItems.Add(item);
                     }
-                    catch (System.Exception) { }
+                    catch (System.Exception ex)
+                    {
+                        failedConfigItems.Add(new string[] { "0x" + config.ConfigItemList[i].EId.ToString("X"), config.ConfigItemList[i].IdString, ex.Message });
+                    }
 
                 }
             }
