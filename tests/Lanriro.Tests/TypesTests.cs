@@ -37,6 +37,7 @@ namespace Lanriro.Tests
             Assert.Equal(copper_registers.cu_ver_sw_tag.GetDisplayName(), Registers.GetAppRegisterDescription((int)copper_registers.cu_ver_sw_tag));
             Assert.Equal("Semantic Version Tag", copper_registers.cu_ver_sw_tag.GetDescription());
             Assert.Equal("12345", Registers.GetRegisterDisplayName(12345));
+            Assert.Equal("Test", asm_commands.asm_command_test.GetDescription());
         }
 
         [Fact]

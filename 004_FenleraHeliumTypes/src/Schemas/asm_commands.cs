@@ -11,11 +11,7 @@ namespace Fenlera.Helium.Types.Schemas {
     [Description("Calibrate")]
     // ASM Performs a Calibration
     asm_command_calibrate = 2,
-    /// <summary>
-    /// Shares its label with the calibrate command; the member names and values are what tell them
-    /// apart.
-    /// </summary>
-    [Description("Calibrate")]
+    [Description("Test")]
     // ASM Performs a Test
     asm_command_test = 3,
     [Description("Prepare to Calibrate")]
