@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Text;
 using Fenlera.Helium;
 using Fenlera.Helium.Models;
 using Fenlera.Helium.Models.Configuration;
@@ -192,6 +193,14 @@ namespace Lanriro.Tests
             var item = new UInt32ConfigItem((int)MicroRegisters.HFDATA_SERIAL_NUMBER_HH3_REGID, null);
             Assert.False(item.PermRdUserAdminHh3);
             Assert.True(item.PermRdUserAdmin);
+        }
+
+        [Fact]
+        public void BluetoothPinIsReadUpToItsTerminator()
+        {
+            Assert.Equal("1234", ConfigItem.NewConfigItem((int)MicroRegisters.mm_bt_pin_serial, Encoding.UTF8.GetBytes("1234\0\0"), true).Value);
+            // A PIN that fills the buffer has no terminator.
+            Assert.Equal("1234", ConfigItem.NewConfigItem((int)MicroRegisters.mm_bt_pin_serial, Encoding.UTF8.GetBytes("1234"), true).Value);
         }
 
         [Fact]

@@ -817,12 +817,10 @@ namespace Fenlera.Helium.Models.Configuration
 					return new Utf8StringConfigItem(usbPktId, inBuf); 
 				case "bluetooth_pin":
 					var bt_pin = new Utf8StringConfigItem(usbPktId, inBuf);
-					// The PIN is cut at its first NUL character. IndexOf returns -1 when there is
-					// no NUL, and Math.Max turns that into 0, so a PIN without a terminator
-					// becomes an empty string rather than throwing. For example, "1234\0\0" gives
-					// "1234", while "1234" gives "". Assigning Value goes through Parse on the
-					// subclass.
-					bt_pin.Value = bt_pin.Value.Substring(0, Math.Max(0, bt_pin.Value.IndexOf('\0')));
+					// The PIN is cut at its first NUL character, and a PIN without a terminator is
+					// kept whole. For example, "12\0\034" gives "12", while "1234" gives "1234".
+					// Assigning Value goes through Parse on the subclass.
+					bt_pin.Value = bt_pin.Value.Split('\0')[0];
 					return bt_pin;
 				case "string16":
 					return new U16StringConfigItem(usbPktId, inBuf);
